@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Loader;
+using System.Text.RegularExpressions;
+using Xunit;
+
+// The game's state is static: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// A game run through the example host, as a player runs it: each one loads the game into an assembly load context
+// of its own, so that its static state is new, and starts from a fresh PlayerPrefs file unless it is given one.
+public sealed class Game {
+	public readonly string prefs;
+	public readonly string started;
+	private readonly object host;
+	private readonly MethodInfo run;
+
+	public Game (string theme = null, string prefs = null) {
+		this.prefs = prefs ?? Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+		Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", this.prefs);
+		Type type = new Context().LoadFromAssemblyName(new AssemblyName("CrazylinesHost")).GetType("Host");
+		run = type.GetMethod("Run");
+		object created = null;
+		started = Capture(() => created = Activator.CreateInstance(type, theme));
+		host = created;
+	}
+
+	// what the host prints for these commands
+	public string Do (params string[] lines) {
+		return Capture(() => {
+			foreach (string line in lines) {
+				run.Invoke(host, new object[] { line });
+			}
+		});
+	}
+
+	// a component's field as show prints it: the first of that name on the object's line
+	public string Shown (string name, string field) {
+		return Regex.Match(Do("show " + name), " " + field + "=(\"[^\"]*\"|\\[[^\\]]*\\]|\\S+)").Groups[1].Value.Trim('"');
+	}
+
+	public string Text (string name) {
+		return Shown(name, "text");
+	}
+
+	// the object's localPosition as show prints it
+	public string Position (string name) {
+		return Regex.Match(Do("show " + name), "\\(.*?\\)").Value;
+	}
+
+	public string[] Children (string grid) {
+		return Shown(grid, "children").Trim('[', ']').Split(", ", StringSplitOptions.RemoveEmptyEntries);
+	}
+
+	public string Saved (string key) {
+		return File.ReadAllLines(prefs).Select(line => line.Split('=')).FirstOrDefault(pair => pair[0] == key)?[1];
+	}
+
+	private static string Capture (Action action) {
+		TextWriter standard = Console.Out;
+		StringWriter output = new StringWriter();
+		Console.SetOut(output);
+		try {
+			action();
+		} finally {
+			Console.SetOut(standard);
+		}
+		return output.ToString();
+	}
+
+	private sealed class Context : AssemblyLoadContext {
+		protected override Assembly Load (AssemblyName name) {
+			string file = Path.Combine(AppContext.BaseDirectory, name.Name + ".dll");
+			return File.Exists(file) ? LoadFromAssemblyPath(file) : null;
+		}
+	}
+}
