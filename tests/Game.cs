@@ -16,15 +16,23 @@ public sealed class Game {
 	public readonly string started;
 	private readonly object host;
 	private readonly MethodInfo run;
+	private readonly Context context = new Context();
 
 	public Game (string theme = null, string prefs = null) {
 		this.prefs = prefs ?? Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
 		Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", this.prefs);
-		Type type = new Context().LoadFromAssemblyName(new AssemblyName("CrazylinesHost")).GetType("Host");
+		Type type = context.LoadFromAssemblyName(new AssemblyName("CrazylinesHost")).GetType("Host");
 		run = type.GetMethod("Run");
 		object created = null;
 		started = Capture(() => created = Activator.CreateInstance(type, theme));
 		host = created;
+	}
+
+	// a game whose language was chosen on its first start, on its main menu
+	public static Game Started (string theme = null) {
+		Game game = new Game(theme);
+		game.Do("click GoToMenuFromLanguageEnglish");
+		return game;
 	}
 
 	// what the host prints for these commands
@@ -38,7 +46,7 @@ public sealed class Game {
 
 	// a component's field as show prints it: the first of that name on the object's line
 	public string Shown (string name, string field) {
-		return Regex.Match(Do("show " + name), " " + field + "=(\"[^\"]*\"|\\[[^\\]]*\\]|\\S+)").Groups[1].Value.Trim('"');
+		return Regex.Match(Do("show " + name), " " + field + "=(\"[^\"]*\"|\\[[^\\]]*\\]|[^\\s(]*\\([^)]*\\)|\\S+)").Groups[1].Value.Trim('"');
 	}
 
 	public string Text (string name) {
@@ -56,6 +64,11 @@ public sealed class Game {
 
 	public string Saved (string key) {
 		return File.ReadAllLines(prefs).Select(line => line.Split('=')).FirstOrDefault(pair => pair[0] == key)?[1];
+	}
+
+	// a static field of the engine or of the game, as the engine holds it
+	public object Engine (string type, string field) {
+		return context.Assemblies.Select(a => a.GetType(type)).First(t => t != null).GetField(field).GetValue(null);
 	}
 
 	private static string Capture (Action action) {

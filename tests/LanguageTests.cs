@@ -33,6 +33,7 @@ public class LanguageTests {
 		Game game = new Game(theme);
 		Assert.DoesNotContain("scene:", game.Do("click LanguageEnglish", "click GoToMenuFromLanguage"));
 		Assert.Equal("(0, -78, 0)", game.Position("MesureUnitWindow"));
-		Assert.Contains("scene: Menu", game.Do("click GoToMenuFromLanguageEnglish"));
+		Assert.Contains("scene: Menu", game.Do("set CheckboxUMIn true", "click CheckboxUMIn", "click GoToMenuFromStart"));
+		Assert.Equal("1", game.Saved("umInIn"));
 	}
 }

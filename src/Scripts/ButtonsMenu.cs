@@ -816,7 +816,7 @@ public class ButtonsMenus : MonoBehaviour
 			GameMaster.secondCharacterID++;
 		}
 		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player1") + ":\n" + GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterName;
+		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player2") + ":\n" + GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.secondCharacterID].isUnlock)
 		{
 			gameObject.GetComponent<UISprite>().color = Color.gray;
@@ -839,7 +839,7 @@ public class ButtonsMenus : MonoBehaviour
 			GameMaster.secondCharacterID--;
 		}
 		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player1") + ":\n" + GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterName;
+		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player2") + ":\n" + GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.secondCharacterID].isUnlock)
 		{
 			gameObject.GetComponent<UISprite>().color = Color.gray;
@@ -862,7 +862,7 @@ public class ButtonsMenus : MonoBehaviour
 			GameMaster.thirdCharacterID++;
 		}
 		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player1") + ":\n" + GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterName;
+		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player3") + ":\n" + GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.thirdCharacterID].isUnlock)
 		{
 			gameObject.GetComponent<UISprite>().color = Color.gray;
@@ -885,7 +885,7 @@ public class ButtonsMenus : MonoBehaviour
 			GameMaster.thirdCharacterID--;
 		}
 		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player1") + ":\n" + GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterName;
+		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player3") + ":\n" + GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.thirdCharacterID].isUnlock)
 		{
 			gameObject.GetComponent<UISprite>().color = Color.gray;
@@ -908,7 +908,7 @@ public class ButtonsMenus : MonoBehaviour
 			GameMaster.fourthCharacterID++;
 		}
 		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player1") + ":\n" + GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterName;
+		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player4") + ":\n" + GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.fourthCharacterID].isUnlock)
 		{
 			gameObject.GetComponent<UISprite>().color = Color.gray;
@@ -931,7 +931,7 @@ public class ButtonsMenus : MonoBehaviour
 			GameMaster.fourthCharacterID--;
 		}
 		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player1") + ":\n" + GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterName;
+		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player4") + ":\n" + GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.fourthCharacterID].isUnlock)
 		{
 			gameObject.GetComponent<UISprite>().color = Color.gray;

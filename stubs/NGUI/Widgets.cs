@@ -13,7 +13,7 @@ public class UIWidget : Behaviour {
 
 public class UILabel : UIWidget {
 	public string text = "";
-	public int fontSize;
+	public int fontSize = 16;
 }
 
 public class UISprite : UIWidget {
