@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -60,6 +61,25 @@ public sealed class Game {
 
 	public string[] Children (string grid) {
 		return Shown(grid, "children").Trim('[', ']').Split(", ", StringSplitOptions.RemoveEmptyEntries);
+	}
+
+	// the figure that a card's data label holds
+	public float Figure (string card) {
+		return float.Parse(Text("CardData" + card.Substring(0, 4)), CultureInfo.InvariantCulture);
+	}
+
+	// drops a card of the hand on the target at the place of the line where its figure fits, or at one where it does
+	// not, and waits for the answer
+	public string Place (string hand, string target, bool right) {
+		float[] line = Children("GameDeckGrid").Select(Figure).ToArray();
+		foreach (string card in Children(hand)) {
+			float mine = Figure(card);
+			int index = right ? line.Count(f => f < mine) : line.Any(f => f < mine) ? 0 : line.Any(f => f > mine) ? line.Length : -1;
+			if (index >= 0) {
+				return Do("drop " + card.Substring(0, 4) + " " + target + " " + index, "wait 2.1");
+			}
+		}
+		return null;
 	}
 
 	public string Saved (string key) {

@@ -12,15 +12,11 @@ public class SoloGameTests {
 		return game;
 	}
 
-	private static float Figure (Game game, string card) {
-		return float.Parse(game.Text("CardData" + card.Substring(0, 4)), CultureInfo.InvariantCulture);
-	}
-
 	// drops the player's card on More or Less, rightly or not (after right answers while the two figures are equal),
 	// and waits for the next round
 	private static string Duel (Game game, bool right) {
 		string card = game.Children("PlayerDeckGrid").Single();
-		float mine = Figure(game, card);
+		float mine = game.Figure(card);
 		float theirs = float.Parse(game.Text("OpponentCardData"), CultureInfo.InvariantCulture);
 		if (!right && mine == theirs) {
 			Duel(game, true);
@@ -34,18 +30,13 @@ public class SoloGameTests {
 		return game.Text(label) == "" ? 0 : int.Parse(game.Text(label));
 	}
 
-	// drops the player's card into the line where its figure fits, or where it does not, and waits for the next round
 	private static string Place (Game game, bool right) {
-		string card = game.Children("PlayerDeckGrid").Single();
-		float mine = Figure(game, card);
-		float[] line = game.Children("GameDeckGrid").Select(c => Figure(game, c)).ToArray();
-		int index = right ? line.Count(f => f < mine) : line.Any(f => f < mine) ? 0 : line.Length;
-		return game.Do("drop " + card.Substring(0, 4) + " Mode02InGameCommonDeck " + index, "wait 2.1");
+		return game.Place("PlayerDeckGrid", "Mode02InGameCommonDeck", right);
 	}
 
 	// moves the five cards into the order of their figures, or the reverse one, and validates it
 	private static string Order (Game game, bool right) {
-		string[] cards = game.Children("GameDeckGrid").OrderBy(c => Figure(game, c) * (right ? 1 : -1)).ToArray();
+		string[] cards = game.Children("GameDeckGrid").OrderBy(c => game.Figure(c) * (right ? 1 : -1)).ToArray();
 		for (int index = 0; index < cards.Length; index++) {
 			game.Do("move " + cards[index].Substring(0, 4) + " " + index);
 		}
@@ -184,7 +175,7 @@ public class SoloGameTests {
 		Assert.Empty(game.Children("GameDeckGrid").Intersect(first));
 		Assert.Equal("True", game.Shown("ButtonShowOneCard", "enabled"));
 
-		float[] figures = game.Children("GameDeckGrid").Select(card => Figure(game, card)).ToArray();
+		float[] figures = game.Children("GameDeckGrid").Select(game.Figure).ToArray();
 		int inPlace = figures.OrderByDescending(f => f).Zip(figures.OrderBy(f => f)).Count(pair => pair.First == pair.Second);
 		Order(game, false);
 		Assert.Matches(" You placed " + inPlace + " cards right\\.$", game.Text("MikuLabel"));

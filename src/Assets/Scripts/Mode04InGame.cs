@@ -358,7 +358,7 @@ public class Mode04InGame : MonoBehaviour
 		//Mostramos al jugador 1
 		ShowPlayer1 (0, 1);
 		//Mostramos al jugador 2
-		if (playersList [1].playerDeck.Count == playersList [2].playerDeck.Count) {
+		if (playersList [0].playerDeck.Count == playersList [1].playerDeck.Count) {
 			ShowPlayer2 (1, 1);
 		} else {
 			ShowPlayer2 (1, 2);
@@ -366,7 +366,7 @@ public class Mode04InGame : MonoBehaviour
 		//Mostramos al jugador 3
 		if (playersList [0].playerDeck.Count == playersList [2].playerDeck.Count) {
 			ShowPlayer3 (2, 1);
-		} else if (playersList [0].playerDeck.Count == playersList [1].playerDeck.Count) {
+		} else if (playersList [1].playerDeck.Count == playersList [2].playerDeck.Count) {
 			ShowPlayer3 (2, 2);
 		} else {
 			ShowPlayer3 (2, 3);
@@ -381,13 +381,13 @@ public class Mode04InGame : MonoBehaviour
 		//Mostramos al jugador 1
 		ShowPlayer1 (0, 1);
 		//Mostramos al jugador 2
-		if (playersList [2].playerDeck.Count == playersList [3].playerDeck.Count) {
+		if (playersList [0].playerDeck.Count == playersList [1].playerDeck.Count) {
 			ShowPlayer2 (1, 1);
 		} else {
 			ShowPlayer2 (1, 2);
 		}
 		//Mostramos al jugador 3
-		if (playersList [1].playerDeck.Count == playersList [3].playerDeck.Count) {
+		if (playersList [0].playerDeck.Count == playersList [2].playerDeck.Count) {
 			ShowPlayer3 (2, 1);
 		} else if (playersList [1].playerDeck.Count == playersList [2].playerDeck.Count) {
 			ShowPlayer3 (2, 2);
@@ -397,9 +397,9 @@ public class Mode04InGame : MonoBehaviour
 		//Mostramos al jugador 4
 		if (playersList [0].playerDeck.Count == playersList [3].playerDeck.Count) {
 			ShowPlayer4 (3, 1);
-		} else if (playersList [0].playerDeck.Count == playersList [2].playerDeck.Count) {
+		} else if (playersList [1].playerDeck.Count == playersList [3].playerDeck.Count) {
 			ShowPlayer4 (3, 2);
-		} else if (playersList [0].playerDeck.Count == playersList [1].playerDeck.Count) {
+		} else if (playersList [2].playerDeck.Count == playersList [3].playerDeck.Count) {
 			ShowPlayer4 (3, 3);
 		} else {
 			ShowPlayer4 (3, 4);
