@@ -214,26 +214,27 @@ public class Host {
 		Console.WriteLine(e.GetType().Name + ": " + e.Message + (where == null ? "" : " (at " + where.DeclaringType?.Name + "." + where.Name + ")"));
 	}
 
-	// the object, active or not, its position and its components' state; for a script, its name
+	// each object of that name, active or not, its position and its components' state; for a script, its name
 	private static void Show (string name) {
-		GameObject shown = GameObject.Everything().Where(o => o.name == name).OrderBy(o => !o.activeInHierarchy).FirstOrDefault();
-		if (shown == null) {
+		List<GameObject> named = GameObject.Everything().Where(o => o.name == name).ToList();
+		if (named.Count == 0) {
 			Console.WriteLine(name + ": none");
-			return;
 		}
-		List<string> parts = new List<string> { shown.activeInHierarchy ? "active" : "inactive", shown.transform.localPosition.ToString() };
-		if (shown.transform.localRotation.w != 1) {
-			parts.Add("rotation " + shown.transform.localRotation);
-		}
-		foreach (Component component in shown.GetComponents().Where(c => c is not Transform)) {
-			IEnumerable<string> fields = component.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public)
-				.Select(field => field.Name + "=" + Format(field.GetValue(component)));
-			if (component is UIGrid grid) {
-				fields = fields.Append("children=[" + string.Join(", ", grid.GetChildList().Select(child => child.name)) + "]");
+		foreach (GameObject shown in named) {
+			List<string> parts = new List<string> { shown.activeInHierarchy ? "active" : "inactive", shown.transform.localPosition.ToString() };
+			if (shown.transform.localRotation.w != 1) {
+				parts.Add("rotation " + shown.transform.localRotation);
 			}
-			parts.Add(string.Join(" ", fields.Prepend(component.GetType().Name).Take(component is MonoBehaviour ? 1 : int.MaxValue)));
+			foreach (Component component in shown.GetComponents().Where(c => c is not Transform)) {
+				IEnumerable<string> fields = component.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public)
+					.Select(field => field.Name + "=" + Format(field.GetValue(component)));
+				if (component is UIGrid grid) {
+					fields = fields.Append("children=[" + string.Join(", ", grid.GetChildList().Select(child => child.name)) + "]");
+				}
+				parts.Add(string.Join(" ", fields.Prepend(component.GetType().Name).Take(component is MonoBehaviour ? 1 : int.MaxValue)));
+			}
+			Console.WriteLine(name + ": " + string.Join(" | ", parts));
 		}
-		Console.WriteLine(name + ": " + string.Join(" | ", parts));
 	}
 
 	private static string Format (object value) {

@@ -4,7 +4,7 @@ using Xunit;
 
 public class SoloGameTests {
 	// a game of the mode, from its menu, with these choices made there
-	private static Game Play (string mode, params string[] choices) {
+	internal static Game Play (string mode, params string[] choices) {
 		Game game = Game.Started();
 		game.Do("click GoToMode0" + mode + "Menu");
 		game.Do(choices);
@@ -14,7 +14,7 @@ public class SoloGameTests {
 
 	// drops the player's card on More or Less, rightly or not (after right answers while the two figures are equal),
 	// and waits for the next round
-	private static string Duel (Game game, bool right) {
+	internal static string Duel (Game game, bool right) {
 		string card = game.Children("PlayerDeckGrid").Single();
 		float mine = game.Figure(card);
 		float theirs = float.Parse(game.Text("OpponentCardData"), CultureInfo.InvariantCulture);
