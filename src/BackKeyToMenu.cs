@@ -16,6 +16,7 @@ public class BackKeyToMenu : MonoBehaviour {
 			PlayerPrefs.SetInt("umInIn",GameMaster.umInIn);
 			PlayerPrefs.SetInt("umInLbs",GameMaster.umInLbs);
 			PlayerPrefs.SetInt("umInMph",GameMaster.umInMph);
+			PlayerPrefs.SetInt("soundDisable",GameMaster.soundDisable);
 			PlayerPrefs.Save();
 			Application.LoadLevel("Menu");
 		}
@@ -33,6 +34,7 @@ public class BackKeyToMenu : MonoBehaviour {
 			PlayerPrefs.SetInt("umInIn",GameMaster.umInIn);
 			PlayerPrefs.SetInt("umInLbs",GameMaster.umInLbs);
 			PlayerPrefs.SetInt("umInMph",GameMaster.umInMph);
+			PlayerPrefs.SetInt("soundDisable",GameMaster.soundDisable);
 			PlayerPrefs.Save();
 			Application.LoadLevel("Menu");
 		}

@@ -233,6 +233,7 @@ public class Mode05InGame : MonoBehaviour {
 		finishWindowPosition.x = 0;
 		finishWindowPosition.y = 0;
 		finishWindow.transform.localPosition = finishWindowPosition;
+		GameMaster.inGameIsFinish = true;
 		Player2Ranking();
 		ShowAd ();
 	}

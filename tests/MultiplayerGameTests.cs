@@ -103,5 +103,7 @@ public class MultiplayerGameTests {
 		Assert.Equal(new[] { medals[0], medals[1] }, new[] { "FinishCharacter1Position", "FinishCharacter2Position" }.Select(o => game.Shown(o, "spriteName")));
 		Assert.Equal("character00" + first + "_big", game.Shown("FinishCharacter1Sprite", "spriteName"));
 		Assert.Equal("1 remaining cards", game.Text("FinishCharacter2Cards"));
+		game.Do("key Escape");
+		Assert.NotEqual("(0, 0, 0)", game.Position("MenuWindow"));
 	}
 }

@@ -23,6 +23,9 @@ public class PlatformTests {
 		Assert.Equal("", game.Do("key " + other));
 		Assert.StartsWith("scene: Menu\n", game.Do("key " + back));
 		Assert.Equal("3", game.Saved("roundMode"));
+		game.Do("click GoToOptionsMenu", "set EnableSoundNo true", "click CheckboxEnableSoundNo", "key " + back);
+		Assert.Equal("1", game.Saved("soundDisable"));
+		Assert.Equal(0f, game.Engine("UnityEngine.AudioListener", "volume"));
 		game.Do("click GoToMode01InGame", "key " + other);
 		Assert.NotEqual("(0, 0, 0)", game.Position("MenuWindow"));
 		game.Do("key " + back);
