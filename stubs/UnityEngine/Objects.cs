@@ -18,14 +18,12 @@ namespace UnityEngine {
 			return o is not null && !o.destroyed;
 		}
 
+		// an object goes from the scene with its children
 		public static void Destroy (Object o) {
 			if (o is GameObject gameObject) {
 				gameObject.transform.parent = null;
 				GameObject.scene.Remove(gameObject);
 				gameObject.MarkDestroyed();
-			} else if (o is Component component) {
-				component.gameObject.components.Remove(component);
-				component.destroyed = true;
 			}
 		}
 
