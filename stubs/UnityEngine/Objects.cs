@@ -219,7 +219,7 @@ namespace UnityEngine {
 		public static void RunDueCoroutines () {
 			foreach (var due in waiting.Where(w => w.time <= Time.time + 0.001f).ToList()) {
 				waiting.Remove(due);
-				if (due.script && due.script.gameObject) {
+				if (due.script) {
 					GoOn(due.script, due.routine);
 				}
 			}
