@@ -136,14 +136,16 @@ public class SoloGameTests {
 		Place(game, false);
 		Assert.Equal("5", game.Text("ScoreNumberLabel"));
 		Assert.Equal(line, game.Children("GameDeckGrid"));
+		string played = "";
 		for (int card = 2; card <= 20; card++) {
-			Place(game, true);
+			played += Place(game, true);
 		}
 		Assert.Equal(21, game.Children("GameDeckGrid").Length);
 		Assert.Equal("(72, -121, 0)", game.Position("WinWindow"));
 		Assert.True(FinalScore(game, "WinWindow") > 12000);
 		Assert.Equal(FinalScore(game, "WinWindow").ToString(), game.Saved("bestScoreInMode02"));
 		Assert.Equal("Anne", game.Text("UnlockCharacterName"));
+		Assert.Contains("Google Play Games: achievement achievement_anne unlocked\n", played);
 		Assert.Equal("1", game.Saved("hiddenCharacter2IsUnlocked"));
 	}
 
@@ -155,6 +157,17 @@ public class SoloGameTests {
 		Assert.Equal("(72, -121, 0)", game.Position("LostWindow"));
 		Assert.Equal(1000 - Number(game, "TimeLabel") * 10, FinalScore(game, "LostWindow"));
 		Assert.Empty(game.Children("PlayerDeckGrid").Skip(1));
+	}
+
+	[Fact]
+	public void CrazylinesSurvivalEndsWhenThePileRunsOut () {
+		Game game = Play("2", "set CheckboxSurvival true", "click CheckboxSurvivalButton");
+		for (int card = 1; card <= 58; card++) {
+			Assert.DoesNotContain("Exception", Place(game, true));
+		}
+		Assert.Equal(59, game.Children("GameDeckGrid").Length);
+		Assert.Equal("(72, -121, 0)", game.Position("WinWindow"));
+		Assert.Equal(FinalScore(game, "WinWindow").ToString(), game.Saved("bestScoreInMode02"));
 	}
 
 	[Fact]

@@ -565,10 +565,10 @@ public class Mode03InGame : MonoBehaviour {
 							GooglePlayManager.instance.UnlockAchievement ("achievement_gyges");
 							break;
 						case "Monuments":
-							GooglePlayManager.instance.UnlockAchievement ("achievement_anne");
+							GooglePlayManager.instance.UnlockAchievement ("achievement_kallikrates");
 							break;
 						case "Dates":
-							GooglePlayManager.instance.UnlockAchievement ("achievement_kallikrates");
+							GooglePlayManager.instance.UnlockAchievement ("achievement_anne");
 							break;
 						}
 					}
@@ -578,10 +578,10 @@ public class Mode03InGame : MonoBehaviour {
 							GameCenterManager.SubmitAchievement (100, "grp.Gyges");
 							break;
 						case "Monuments":
-							GameCenterManager.SubmitAchievement (100, "grp.Anne");
+							GameCenterManager.SubmitAchievement (100, "grp.Kallikrates");
 							break;
 						case "Dates":
-							GameCenterManager.SubmitAchievement (100, "grp.Kallikrates");
+							GameCenterManager.SubmitAchievement (100, "grp.Anne");
 							break;
 						}
 					}

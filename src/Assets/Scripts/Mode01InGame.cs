@@ -415,11 +415,11 @@ public class Mode01InGame : MonoBehaviour {
 							break;
 						
 						case "Monuments":
-							GooglePlayManager.instance.UnlockAchievement("achievement_anne");
+							GooglePlayManager.instance.UnlockAchievement("achievement_kallikrates");
 							break;
 						
 						case "Dates":
-							GooglePlayManager.instance.UnlockAchievement("achievement_kallikrates");
+							GooglePlayManager.instance.UnlockAchievement("achievement_anne");
 							break;
 					}
 				}
@@ -433,11 +433,11 @@ public class Mode01InGame : MonoBehaviour {
 							break;
 						
 						case "Monuments":
-							GameCenterManager.SubmitAchievement (100.0f, "grp.Anne");
+							GameCenterManager.SubmitAchievement (100.0f, "grp.Kallikrates");
 							break;
 						
 						case "Dates":
-							GameCenterManager.SubmitAchievement (100.0f, "grp.Kallikrates");
+							GameCenterManager.SubmitAchievement (100.0f, "grp.Anne");
 							break;
 					}
 				}

@@ -418,10 +418,10 @@ public class Mode02InGame : MonoBehaviour
 							GooglePlayManager.instance.UnlockAchievement("achievement_gyges");
 							break;
 						case "Monuments":
-							GooglePlayManager.instance.UnlockAchievement("achievement_anne");
+							GooglePlayManager.instance.UnlockAchievement("achievement_kallikrates");
 							break;
 						case "Dates":
-							GooglePlayManager.instance.UnlockAchievement("achievement_kallikrates");
+							GooglePlayManager.instance.UnlockAchievement("achievement_anne");
 							break;
 						default:
 							break;
@@ -435,10 +435,10 @@ public class Mode02InGame : MonoBehaviour
 							GameCenterManager.SubmitAchievement(100.0f, "grp.Gyges");
 							break;
 						case "Monuments":
-							GameCenterManager.SubmitAchievement(100.0f, "grp.Anne");
+							GameCenterManager.SubmitAchievement(100.0f, "grp.Kallikrates");
 							break;
 						case "Dates":
-							GameCenterManager.SubmitAchievement(100.0f, "grp.Kallikrates");
+							GameCenterManager.SubmitAchievement(100.0f, "grp.Anne");
 							break;
 						default:
 							break;
