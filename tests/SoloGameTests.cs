@@ -159,15 +159,19 @@ public class SoloGameTests {
 		Assert.Empty(game.Children("PlayerDeckGrid").Skip(1));
 	}
 
-	[Fact]
-	public void CrazylinesSurvivalEndsWhenThePileRunsOut () {
+	// the last card of the pile placed rightly ends the game won, and placed wrongly, lost
+	[Theory]
+	[InlineData(true, "WinWindow", "LostWindow")]
+	[InlineData(false, "LostWindow", "WinWindow")]
+	public void CrazylinesSurvivalEndsWhenThePileRunsOut (bool lastRight, string window, string notShown) {
 		Game game = Play("2", "set CheckboxSurvival true", "click CheckboxSurvivalButton");
-		for (int card = 1; card <= 58; card++) {
-			Assert.DoesNotContain("Exception", Place(game, true));
+		for (int card = 1; card <= 59; card++) {
+			Assert.DoesNotContain("Exception", Place(game, card < 59 || lastRight));
 		}
-		Assert.Equal(59, game.Children("GameDeckGrid").Length);
-		Assert.Equal("(72, -121, 0)", game.Position("WinWindow"));
-		Assert.Equal(FinalScore(game, "WinWindow").ToString(), game.Saved("bestScoreInMode02"));
+		Assert.Equal(60, game.Children("GameDeckGrid").Length);
+		Assert.Equal("(72, -121, 0)", game.Position(window));
+		Assert.NotEqual("(72, -121, 0)", game.Position(notShown));
+		Assert.Equal(FinalScore(game, window).ToString(), game.Saved("bestScoreInMode02"));
 	}
 
 	[Fact]

@@ -159,7 +159,7 @@ public class Mode02InGameCommonDeck : MonoBehaviour
 		{
 			mode02InGame.GetComponent<Mode02InGame>().ModeArcadeEnd();
 		}
-		else if(mode02InGame.GetComponent<Mode02InGame>().GetMode2DeckSize() == 1)
+		else if(!mode02InGame.GetComponent<Mode02InGame>().gameLost & mode02InGame.GetComponent<Mode02InGame>().GetMode2DeckSize() == 0)
 		{
 			/*Il n'y a plus de cartes dans la pile mélangée du joueur*/
 			mode02InGame.GetComponent<Mode02InGame>().ModeArcadeEnd();
