@@ -34,11 +34,11 @@ public class CardsListMenu : MonoBehaviour {
 		if (GameMaster.umInIn == 1) {
 			float data01alInch = loadedPlayCard.cardDataList[1];
 			if (GameMaster.gameTheme == "Monuments") {
-				data01alInch = data01alInch * 3.28084f;
+				data01alInch = data01alInch * GameMaster.mToFt;
 				data01alInch = Mathf.Round(data01alInch * 100f)/100f;
 			}
 			else {
-				data01alInch = data01alInch * 0.39370078f;
+				data01alInch = data01alInch * GameMaster.cmToIn;
 				data01alInch = Mathf.Round(data01alInch * 100f)/100f;
 			}
 			detailedData01.GetComponent<UILabel>().text = data01alInch.ToString();
@@ -48,7 +48,7 @@ public class CardsListMenu : MonoBehaviour {
 		}
 		if (GameMaster.umInLbs == 1) {
 			float data02alPounds = loadedPlayCard.cardDataList[2];
-			data02alPounds = data02alPounds * 2.2046225f;
+			data02alPounds = data02alPounds * GameMaster.kgToLbs;
 			data02alPounds = Mathf.Round(data02alPounds * 100f)/100f;
 			detailedData02.GetComponent<UILabel>().text = data02alPounds.ToString();
 		}
@@ -57,7 +57,7 @@ public class CardsListMenu : MonoBehaviour {
 		}
 		if (GameMaster.umInMph == 1) {
 			float data03alMiles = loadedPlayCard.cardDataList[3];
-			data03alMiles = data03alMiles * 0.6213712f;
+			data03alMiles = data03alMiles * GameMaster.kmToM;
 			data03alMiles = Mathf.Round(data03alMiles * 100f)/100f;
 			detailedData03.GetComponent<UILabel>().text = data03alMiles.ToString();
 		}

@@ -168,7 +168,7 @@ public class Mode01InGame : MonoBehaviour {
 			PlayerPrefs.Save();
 		}
 
-		if(succeededResult > 12000)
+		if(succeededResult > GameMaster.scoreToUnlockCharacter)
 		{
 			UnlockCharacterWindow(8);
 		}
@@ -228,7 +228,7 @@ public class Mode01InGame : MonoBehaviour {
 			PlayerPrefs.Save();
 		}
 		
-		if(succeededResult > 12000)
+		if(succeededResult > GameMaster.scoreToUnlockCharacter)
 		{
 			UnlockCharacterWindow(8);
 		}
@@ -289,7 +289,7 @@ public class Mode01InGame : MonoBehaviour {
 			PlayerPrefs.Save();
 		}
 
-		if(succeededResult > 12000)
+		if(succeededResult > GameMaster.scoreToUnlockCharacter)
 		{
 			UnlockCharacterWindow(8);
 		}

@@ -188,7 +188,7 @@ public class Mode02InGame : MonoBehaviour
 			PlayerPrefs.Save();
 		}
 
-		if(finalScore > 12000)
+		if(finalScore > GameMaster.scoreToUnlockCharacter)
 		{
 			this.UnlockCharacterWindow(9);
 		}
@@ -243,7 +243,7 @@ public class Mode02InGame : MonoBehaviour
 			PlayerPrefs.Save();
 		}
 
-		if(finalScore > 12000)
+		if(finalScore > GameMaster.scoreToUnlockCharacter)
 		{
 			this.UnlockCharacterWindow(9);
 		}
@@ -301,7 +301,7 @@ public class Mode02InGame : MonoBehaviour
 			PlayerPrefs.Save();
 		}
 
-		if(finalScore > 12000)
+		if(finalScore > GameMaster.scoreToUnlockCharacter)
 		{
 			this.UnlockCharacterWindow(9);
 		}

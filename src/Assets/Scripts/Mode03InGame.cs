@@ -143,7 +143,7 @@ public class Mode03InGame : MonoBehaviour {
 			PlayerPrefs.SetInt("bestScoreInMode03", GameMaster.bestScoreInMode03);
 			PlayerPrefs.Save();
 		}
-		if (tempScore > 12000) {UnlockCharacterWindow(10);}
+		if (tempScore > GameMaster.scoreToUnlockCharacter) {UnlockCharacterWindow(10);}
 
 		if (GameMaster.connectedToGameServices) {
 			if (Application.platform == RuntimePlatform.Android) {
@@ -202,7 +202,7 @@ public class Mode03InGame : MonoBehaviour {
 			PlayerPrefs.SetInt("bestScoreInMode03", GameMaster.bestScoreInMode03);
 			PlayerPrefs.Save();
 		}
-		if (tempScore > 12000) {UnlockCharacterWindow(10);}
+		if (tempScore > GameMaster.scoreToUnlockCharacter) {UnlockCharacterWindow(10);}
 
 		if (GameMaster.connectedToGameServices) {
 			if (Application.platform == RuntimePlatform.Android) {
@@ -262,7 +262,7 @@ public class Mode03InGame : MonoBehaviour {
 			PlayerPrefs.SetInt("bestScoreInMode03", GameMaster.bestScoreInMode03);
 			PlayerPrefs.Save();
 		}
-		if (tempScore > 12000) {UnlockCharacterWindow(10);}
+		if (tempScore > GameMaster.scoreToUnlockCharacter) {UnlockCharacterWindow(10);}
 		
 		if (GameMaster.connectedToGameServices) {
 			if (Application.platform == RuntimePlatform.Android) {
