@@ -55,16 +55,16 @@ public class ButtonsMenus : MonoBehaviour
 		PlayerPrefs.Save();
 		if (Localization.language == "English" & GameMaster.gameTheme != "Dates")
 		{
-			GameObject gameObject = GameObject.Find("MesureUnitWindow");
-			Vector3 localPosition = gameObject.transform.localPosition;
+			GameObject mesureUnitWindow = GameObject.Find("MesureUnitWindow");
+			Vector3 localPosition = mesureUnitWindow.transform.localPosition;
 			localPosition.x = 0f;
 			localPosition.y = -78f;
-			gameObject.transform.localPosition = localPosition;
-			GameObject gameObject2 = GameObject.Find("MikuSpriteBig");
-			Vector3 localPosition2 = gameObject2.transform.localPosition;
+			mesureUnitWindow.transform.localPosition = localPosition;
+			GameObject mikuSpriteBig = GameObject.Find("MikuSpriteBig");
+			Vector3 localPosition2 = mikuSpriteBig.transform.localPosition;
 			localPosition2.x = -4000f;
 			localPosition2.y = 0f;
-			gameObject2.transform.localPosition = localPosition2;
+			mikuSpriteBig.transform.localPosition = localPosition2;
 		}
 		else
 		{
@@ -97,15 +97,15 @@ public class ButtonsMenus : MonoBehaviour
 	}
 	public void Mode01Button()
 	{
-		GameObject gameObject = GameObject.Find("FullVersionButtonSolo");
-		GameObject gameObject2 = GameObject.Find("FullVersionButtonSoloText");
-		GameObject gameObject3 = GameObject.Find("ButtonPlaySolo");
-		GameObject gameObject4 = GameObject.Find("ButtonPlaySoloText");
-		gameObject.GetComponent<UISprite>().enabled = true;
-		gameObject3.GetComponent<UISprite>().enabled = true;
-		gameObject3.collider.enabled = true;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Rules002");
-		gameObject4.GetComponent<UILabel>().text = Localization.Get("Play");
+		GameObject fullVersionButtonSolo = GameObject.Find("FullVersionButtonSolo");
+		GameObject fullVersionButtonSoloText = GameObject.Find("FullVersionButtonSoloText");
+		GameObject buttonPlaySolo = GameObject.Find("ButtonPlaySolo");
+		GameObject buttonPlaySoloText = GameObject.Find("ButtonPlaySoloText");
+		fullVersionButtonSolo.GetComponent<UISprite>().enabled = true;
+		buttonPlaySolo.GetComponent<UISprite>().enabled = true;
+		buttonPlaySolo.collider.enabled = true;
+		fullVersionButtonSoloText.GetComponent<UILabel>().text = Localization.Get("Rules002");
+		buttonPlaySoloText.GetComponent<UILabel>().text = Localization.Get("Play");
 		GameMaster.preselectedModeInMenu = 1;
 	}
 	public void GoToMode01Menu()
@@ -137,15 +137,15 @@ public class ButtonsMenus : MonoBehaviour
 	}
 	public void Mode02Button()
 	{
-		GameObject gameObject = GameObject.Find("FullVersionButtonSolo");
-		GameObject gameObject2 = GameObject.Find("FullVersionButtonSoloText");
-		GameObject gameObject3 = GameObject.Find("ButtonPlaySolo");
-		GameObject gameObject4 = GameObject.Find("ButtonPlaySoloText");
-		gameObject.GetComponent<UISprite>().enabled = true;
-		gameObject3.GetComponent<UISprite>().enabled = true;
-		gameObject3.collider.enabled = true;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Rules003");
-		gameObject4.GetComponent<UILabel>().text = Localization.Get("Play");
+		GameObject fullVersionButtonSolo = GameObject.Find("FullVersionButtonSolo");
+		GameObject fullVersionButtonSoloText = GameObject.Find("FullVersionButtonSoloText");
+		GameObject buttonPlaySolo = GameObject.Find("ButtonPlaySolo");
+		GameObject buttonPlaySoloText = GameObject.Find("ButtonPlaySoloText");
+		fullVersionButtonSolo.GetComponent<UISprite>().enabled = true;
+		buttonPlaySolo.GetComponent<UISprite>().enabled = true;
+		buttonPlaySolo.collider.enabled = true;
+		fullVersionButtonSoloText.GetComponent<UILabel>().text = Localization.Get("Rules003");
+		buttonPlaySoloText.GetComponent<UILabel>().text = Localization.Get("Play");
 		GameMaster.preselectedModeInMenu = 2;
 	}
 	public void GoToMode02Menu()
@@ -176,15 +176,15 @@ public class ButtonsMenus : MonoBehaviour
 	}
 	public void Mode03Button()
 	{
-		GameObject gameObject = GameObject.Find("FullVersionButtonSolo");
-		GameObject gameObject2 = GameObject.Find("FullVersionButtonSoloText");
-		GameObject gameObject3 = GameObject.Find("ButtonPlaySolo");
-		GameObject gameObject4 = GameObject.Find("ButtonPlaySoloText");
-		gameObject.GetComponent<UISprite>().enabled = true;
-		gameObject3.GetComponent<UISprite>().enabled = true;
-		gameObject3.collider.enabled = true;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Rules004");
-		gameObject4.GetComponent<UILabel>().text = Localization.Get("Play");
+		GameObject fullVersionButtonSolo = GameObject.Find("FullVersionButtonSolo");
+		GameObject fullVersionButtonSoloText = GameObject.Find("FullVersionButtonSoloText");
+		GameObject buttonPlaySolo = GameObject.Find("ButtonPlaySolo");
+		GameObject buttonPlaySoloText = GameObject.Find("ButtonPlaySoloText");
+		fullVersionButtonSolo.GetComponent<UISprite>().enabled = true;
+		buttonPlaySolo.GetComponent<UISprite>().enabled = true;
+		buttonPlaySolo.collider.enabled = true;
+		fullVersionButtonSoloText.GetComponent<UILabel>().text = Localization.Get("Rules004");
+		buttonPlaySoloText.GetComponent<UILabel>().text = Localization.Get("Play");
 		GameMaster.preselectedModeInMenu = 3;
 	}
 	public void GoToMode03Menu()
@@ -215,15 +215,15 @@ public class ButtonsMenus : MonoBehaviour
 	}
 	public void Mode04Button()
 	{
-		GameObject gameObject = GameObject.Find("FullVersionButtonMulti");
-		GameObject gameObject2 = GameObject.Find("FullVersionButtonMultiText");
-		GameObject gameObject3 = GameObject.Find("ButtonPlayMulti");
-		GameObject gameObject4 = GameObject.Find("ButtonPlayMultiText");
-		gameObject.GetComponent<UISprite>().enabled = true;
-		gameObject3.GetComponent<UISprite>().enabled = true;
-		gameObject3.collider.enabled = true;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Rules006");
-		gameObject4.GetComponent<UILabel>().text = Localization.Get("Play");
+		GameObject fullVersionButtonMulti = GameObject.Find("FullVersionButtonMulti");
+		GameObject fullVersionButtonMultiText = GameObject.Find("FullVersionButtonMultiText");
+		GameObject buttonPlayMulti = GameObject.Find("ButtonPlayMulti");
+		GameObject buttonPlayMultiText = GameObject.Find("ButtonPlayMultiText");
+		fullVersionButtonMulti.GetComponent<UISprite>().enabled = true;
+		buttonPlayMulti.GetComponent<UISprite>().enabled = true;
+		buttonPlayMulti.collider.enabled = true;
+		fullVersionButtonMultiText.GetComponent<UILabel>().text = Localization.Get("Rules006");
+		buttonPlayMultiText.GetComponent<UILabel>().text = Localization.Get("Play");
 		GameMaster.preselectedModeInMenu = 4;
 	}
 	public void GoToMode04Menu()
@@ -353,15 +353,15 @@ public class ButtonsMenus : MonoBehaviour
 	}
 	public void Mode05Button()
 	{
-		GameObject gameObject = GameObject.Find("FullVersionButtonMulti");
-		GameObject gameObject2 = GameObject.Find("FullVersionButtonMultiText");
-		GameObject gameObject3 = GameObject.Find("ButtonPlayMulti");
-		GameObject gameObject4 = GameObject.Find("ButtonPlayMultiText");
-		gameObject.GetComponent<UISprite>().enabled = true;
-		gameObject3.GetComponent<UISprite>().enabled = true;
-		gameObject3.collider.enabled = true;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Rules007");
-		gameObject4.GetComponent<UILabel>().text = Localization.Get("Play");
+		GameObject fullVersionButtonMulti = GameObject.Find("FullVersionButtonMulti");
+		GameObject fullVersionButtonMultiText = GameObject.Find("FullVersionButtonMultiText");
+		GameObject buttonPlayMulti = GameObject.Find("ButtonPlayMulti");
+		GameObject buttonPlayMultiText = GameObject.Find("ButtonPlayMultiText");
+		fullVersionButtonMulti.GetComponent<UISprite>().enabled = true;
+		buttonPlayMulti.GetComponent<UISprite>().enabled = true;
+		buttonPlayMulti.collider.enabled = true;
+		fullVersionButtonMultiText.GetComponent<UILabel>().text = Localization.Get("Rules007");
+		buttonPlayMultiText.GetComponent<UILabel>().text = Localization.Get("Play");
 		GameMaster.preselectedModeInMenu = 5;
 	}
 	public void GoToMode05Menu()
@@ -412,76 +412,76 @@ public class ButtonsMenus : MonoBehaviour
 	}
 	public void ReturnToMenuWindow()
 	{
-		GameObject gameObject = GameObject.Find("MenuWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject menuWindow = GameObject.Find("MenuWindow");
+		Vector3 localPosition = menuWindow.transform.localPosition;
 		localPosition.x = 0f;
 		localPosition.y = -78f;
-		gameObject.transform.localPosition = localPosition;
-		GameObject gameObject2 = GameObject.Find("SoloWindow");
-		GameObject gameObject3 = GameObject.Find("MultiWindow");
-		Vector3 localPosition2 = gameObject2.transform.localPosition;
+		menuWindow.transform.localPosition = localPosition;
+		GameObject soloWindow = GameObject.Find("SoloWindow");
+		GameObject multiWindow = GameObject.Find("MultiWindow");
+		Vector3 localPosition2 = soloWindow.transform.localPosition;
 		localPosition2.x = -4000f;
 		localPosition2.y = 0f;
-		gameObject2.transform.localPosition = localPosition2;
-		Vector3 localPosition3 = gameObject3.transform.localPosition;
+		soloWindow.transform.localPosition = localPosition2;
+		Vector3 localPosition3 = multiWindow.transform.localPosition;
 		localPosition3.x = -4000f;
 		localPosition3.y = 0f;
-		gameObject3.transform.localPosition = localPosition3;
-		GameObject gameObject4 = GameObject.Find("FullVersionButtonSolo");
-		GameObject gameObject5 = GameObject.Find("FullVersionButtonSoloText");
-		GameObject gameObject6 = GameObject.Find("ButtonPlaySolo");
-		GameObject gameObject7 = GameObject.Find("ButtonPlaySoloText");
-		gameObject4.GetComponent<UISprite>().enabled = false;
-		gameObject6.GetComponent<UISprite>().enabled = false;
-		gameObject6.collider.enabled = false;
-		gameObject5.GetComponent<UILabel>().text = string.Empty;
-		gameObject7.GetComponent<UILabel>().text = string.Empty;
-		GameObject gameObject8 = GameObject.Find("FullVersionButtonMulti");
-		GameObject gameObject9 = GameObject.Find("FullVersionButtonMultiText");
-		GameObject gameObject10 = GameObject.Find("ButtonPlayMulti");
-		GameObject gameObject11 = GameObject.Find("ButtonPlayMultiText");
-		gameObject8.GetComponent<UISprite>().enabled = false;
-		gameObject10.GetComponent<UISprite>().enabled = false;
-		gameObject10.collider.enabled = false;
-		gameObject9.GetComponent<UILabel>().text = string.Empty;
-		gameObject11.GetComponent<UILabel>().text = string.Empty;
+		multiWindow.transform.localPosition = localPosition3;
+		GameObject fullVersionButtonSolo = GameObject.Find("FullVersionButtonSolo");
+		GameObject fullVersionButtonSoloText = GameObject.Find("FullVersionButtonSoloText");
+		GameObject buttonPlaySolo = GameObject.Find("ButtonPlaySolo");
+		GameObject buttonPlaySoloText = GameObject.Find("ButtonPlaySoloText");
+		fullVersionButtonSolo.GetComponent<UISprite>().enabled = false;
+		buttonPlaySolo.GetComponent<UISprite>().enabled = false;
+		buttonPlaySolo.collider.enabled = false;
+		fullVersionButtonSoloText.GetComponent<UILabel>().text = string.Empty;
+		buttonPlaySoloText.GetComponent<UILabel>().text = string.Empty;
+		GameObject fullVersionButtonMulti = GameObject.Find("FullVersionButtonMulti");
+		GameObject fullVersionButtonMultiText = GameObject.Find("FullVersionButtonMultiText");
+		GameObject buttonPlayMulti = GameObject.Find("ButtonPlayMulti");
+		GameObject buttonPlayMultiText = GameObject.Find("ButtonPlayMultiText");
+		fullVersionButtonMulti.GetComponent<UISprite>().enabled = false;
+		buttonPlayMulti.GetComponent<UISprite>().enabled = false;
+		buttonPlayMulti.collider.enabled = false;
+		fullVersionButtonMultiText.GetComponent<UILabel>().text = string.Empty;
+		buttonPlayMultiText.GetComponent<UILabel>().text = string.Empty;
 		GameMaster.preselectedModeInMenu = 0;
 	}
 	public void DisplaySoloWindow()
 	{
-		GameObject gameObject = GameObject.Find("SoloWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject soloWindow = GameObject.Find("SoloWindow");
+		Vector3 localPosition = soloWindow.transform.localPosition;
 		localPosition.x = 0f;
 		localPosition.y = -78f;
-		gameObject.transform.localPosition = localPosition;
-		GameObject gameObject2 = GameObject.Find("MenuWindow");
-		GameObject gameObject3 = GameObject.Find("MultiWindow");
-		Vector3 localPosition2 = gameObject2.transform.localPosition;
+		soloWindow.transform.localPosition = localPosition;
+		GameObject menuWindow = GameObject.Find("MenuWindow");
+		GameObject multiWindow = GameObject.Find("MultiWindow");
+		Vector3 localPosition2 = menuWindow.transform.localPosition;
 		localPosition2.x = -4000f;
 		localPosition2.y = 0f;
-		gameObject2.transform.localPosition = localPosition2;
-		Vector3 localPosition3 = gameObject3.transform.localPosition;
+		menuWindow.transform.localPosition = localPosition2;
+		Vector3 localPosition3 = multiWindow.transform.localPosition;
 		localPosition3.x = -4000f;
 		localPosition3.y = 0f;
-		gameObject3.transform.localPosition = localPosition3;
+		multiWindow.transform.localPosition = localPosition3;
 	}
 	public void DisplayMultiWindow()
 	{
-		GameObject gameObject = GameObject.Find("MultiWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject multiWindow = GameObject.Find("MultiWindow");
+		Vector3 localPosition = multiWindow.transform.localPosition;
 		localPosition.x = 0f;
 		localPosition.y = -78f;
-		gameObject.transform.localPosition = localPosition;
-		GameObject gameObject2 = GameObject.Find("MenuWindow");
-		GameObject gameObject3 = GameObject.Find("SoloWindow");
-		Vector3 localPosition2 = gameObject2.transform.localPosition;
+		multiWindow.transform.localPosition = localPosition;
+		GameObject menuWindow = GameObject.Find("MenuWindow");
+		GameObject soloWindow = GameObject.Find("SoloWindow");
+		Vector3 localPosition2 = menuWindow.transform.localPosition;
 		localPosition2.x = -4000f;
 		localPosition2.y = 0f;
-		gameObject2.transform.localPosition = localPosition2;
-		Vector3 localPosition3 = gameObject3.transform.localPosition;
+		menuWindow.transform.localPosition = localPosition2;
+		Vector3 localPosition3 = soloWindow.transform.localPosition;
 		localPosition3.x = -4000f;
 		localPosition3.y = 0f;
-		gameObject3.transform.localPosition = localPosition3;
+		soloWindow.transform.localPosition = localPosition3;
 	}
 	public void PlayButton()
 	{
@@ -506,11 +506,11 @@ public class ButtonsMenus : MonoBehaviour
 	}
 	public void RatingOK()
 	{
-		GameObject gameObject = GameObject.Find("RatingWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject ratingWindow = GameObject.Find("RatingWindow");
+		Vector3 localPosition = ratingWindow.transform.localPosition;
 		localPosition.x = -2826f;
 		localPosition.y = 650f;
-		gameObject.transform.localPosition = localPosition;
+		ratingWindow.transform.localPosition = localPosition;
 		this.ReturnToMenuWindow();
 		Application.OpenURL(GameMaster.gameURL);
 		GameMaster.alreadyRated = 1;
@@ -519,11 +519,11 @@ public class ButtonsMenus : MonoBehaviour
 	}
 	public void RatingLater()
 	{
-		GameObject gameObject = GameObject.Find("RatingWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject ratingWindow = GameObject.Find("RatingWindow");
+		Vector3 localPosition = ratingWindow.transform.localPosition;
 		localPosition.x = -2826f;
 		localPosition.y = 650f;
-		gameObject.transform.localPosition = localPosition;
+		ratingWindow.transform.localPosition = localPosition;
 		this.ReturnToMenuWindow();
 		GameMaster.gameNumberSinceRatingRequest = 0;
 		PlayerPrefs.SetInt("gameNumberSinceRatingRequest", GameMaster.gameNumberSinceRatingRequest);
@@ -531,11 +531,11 @@ public class ButtonsMenus : MonoBehaviour
 	}
 	public void NoteOK()
 	{
-		GameObject gameObject = GameObject.Find("NoteWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject noteWindow = GameObject.Find("NoteWindow");
+		Vector3 localPosition = noteWindow.transform.localPosition;
 		localPosition.x = -2826f;
 		localPosition.y = 650f;
-		gameObject.transform.localPosition = localPosition;
+		noteWindow.transform.localPosition = localPosition;
 		this.ReturnToMenuWindow();
 		GameMaster.noteShowed = 1;
 		PlayerPrefs.SetInt("noteShowed", GameMaster.noteShowed);
@@ -575,8 +575,8 @@ public class ButtonsMenus : MonoBehaviour
 			GameMaster.gameServicesUsed = 1;
 			PlayerPrefs.SetInt("gameServicesUsed", GameMaster.gameServicesUsed);
 			PlayerPrefs.Save();
-			GameObject gameObject = GameObject.Find("ButtonSocialLabel");
-			gameObject.GetComponent<UILabel>().text = Localization.Get("Achievements");
+			GameObject buttonSocialLabel = GameObject.Find("ButtonSocialLabel");
+			buttonSocialLabel.GetComponent<UILabel>().text = Localization.Get("Achievements");
 			GameMaster.connectedToGameServices = true;
 		}
 	}
@@ -587,8 +587,8 @@ public class ButtonsMenus : MonoBehaviour
 			GameMaster.gameServicesUsed = 1;
 			PlayerPrefs.SetInt("gameServicesUsed", GameMaster.gameServicesUsed);
 			PlayerPrefs.Save();
-			GameObject gameObject = GameObject.Find("ButtonSocialLabel");
-			gameObject.GetComponent<UILabel>().text = Localization.Get("Achievements");
+			GameObject buttonSocialLabel = GameObject.Find("ButtonSocialLabel");
+			buttonSocialLabel.GetComponent<UILabel>().text = Localization.Get("Achievements");
 			GameMaster.connectedToGameServices = true;
 		}
 	}
@@ -724,8 +724,8 @@ public class ButtonsMenus : MonoBehaviour
 			PlayerPrefs.SetInt("hiddenCharacter4IsUnlocked", 1);
 			GameMaster.playableCharactersList[11].isUnlock = true;
 			PlayerPrefs.Save();
-			GameObject gameObject = GameObject.Find("0011CharacterSprite");
-			gameObject.GetComponent<UISprite>().color = Color.white;
+			GameObject character11Sprite = GameObject.Find("0011CharacterSprite");
+			character11Sprite.GetComponent<UISprite>().color = Color.white;
 		}
 		else if (Application.platform == RuntimePlatform.IPhonePlayer)
 		{
@@ -734,8 +734,8 @@ public class ButtonsMenus : MonoBehaviour
 			PlayerPrefs.SetInt("hiddenCharacter4IsUnlocked", 1);
 			GameMaster.playableCharactersList[11].isUnlock = true;
 			PlayerPrefs.Save();
-			GameObject gameObject2 = GameObject.Find("0011CharacterSprite");
-			gameObject2.GetComponent<UISprite>().color = Color.white;
+			GameObject character11Sprite = GameObject.Find("0011CharacterSprite");
+			character11Sprite.GetComponent<UISprite>().color = Color.white;
 		}
 		else if (Application.platform == RuntimePlatform.WP8Player)
 		{
@@ -744,8 +744,8 @@ public class ButtonsMenus : MonoBehaviour
 			PlayerPrefs.SetInt("hiddenCharacter4IsUnlocked", 1);
 			GameMaster.playableCharactersList[11].isUnlock = true;
 			PlayerPrefs.Save();
-			GameObject gameObject3 = GameObject.Find("0011CharacterSprite");
-			gameObject3.GetComponent<UISprite>().color = Color.white;
+			GameObject character11Sprite = GameObject.Find("0011CharacterSprite");
+			character11Sprite.GetComponent<UISprite>().color = Color.white;
 		}
 		else
 		{
@@ -753,14 +753,14 @@ public class ButtonsMenus : MonoBehaviour
 			PlayerPrefs.SetInt("hiddenCharacter4IsUnlocked", 1);
 			GameMaster.playableCharactersList[11].isUnlock = true;
 			PlayerPrefs.Save();
-			GameObject gameObject4 = GameObject.Find("0011CharacterSprite");
-			gameObject4.GetComponent<UISprite>().color = Color.white;
+			GameObject character11Sprite = GameObject.Find("0011CharacterSprite");
+			character11Sprite.GetComponent<UISprite>().color = Color.white;
 		}
 	}
 	public void ChangeFirstCharacterRightButton()
 	{
-		GameObject gameObject = GameObject.Find("CharacterSprite");
-		GameObject gameObject2 = GameObject.Find("CharacterLabel");
+		GameObject characterSprite = GameObject.Find("CharacterSprite");
+		GameObject characterLabel = GameObject.Find("CharacterLabel");
 		if (GameMaster.firstCharacterID == GameMaster.playableCharactersList.Length - 1)
 		{
 			GameMaster.firstCharacterID = 1;
@@ -769,21 +769,21 @@ public class ButtonsMenus : MonoBehaviour
 		{
 			GameMaster.firstCharacterID++;
 		}
-		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.firstCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player1") + ":\n" + GameMaster.playableCharactersList[GameMaster.firstCharacterID].characterName;
+		characterSprite.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.firstCharacterID].characterImage;
+		characterLabel.GetComponent<UILabel>().text = Localization.Get("Player1") + ":\n" + GameMaster.playableCharactersList[GameMaster.firstCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.firstCharacterID].isUnlock)
 		{
-			gameObject.GetComponent<UISprite>().color = Color.gray;
+			characterSprite.GetComponent<UISprite>().color = Color.gray;
 		}
 		else
 		{
-			gameObject.GetComponent<UISprite>().color = Color.white;
+			characterSprite.GetComponent<UISprite>().color = Color.white;
 		}
 	}
 	public void ChangeFirstCharacterLeftButton()
 	{
-		GameObject gameObject = GameObject.Find("CharacterSprite");
-		GameObject gameObject2 = GameObject.Find("CharacterLabel");
+		GameObject characterSprite = GameObject.Find("CharacterSprite");
+		GameObject characterLabel = GameObject.Find("CharacterLabel");
 		if (GameMaster.firstCharacterID == 1)
 		{
 			GameMaster.firstCharacterID = GameMaster.playableCharactersList.Length - 1;
@@ -792,21 +792,21 @@ public class ButtonsMenus : MonoBehaviour
 		{
 			GameMaster.firstCharacterID--;
 		}
-		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.firstCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player1") + ":\n" + GameMaster.playableCharactersList[GameMaster.firstCharacterID].characterName;
+		characterSprite.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.firstCharacterID].characterImage;
+		characterLabel.GetComponent<UILabel>().text = Localization.Get("Player1") + ":\n" + GameMaster.playableCharactersList[GameMaster.firstCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.firstCharacterID].isUnlock)
 		{
-			gameObject.GetComponent<UISprite>().color = Color.gray;
+			characterSprite.GetComponent<UISprite>().color = Color.gray;
 		}
 		else
 		{
-			gameObject.GetComponent<UISprite>().color = Color.white;
+			characterSprite.GetComponent<UISprite>().color = Color.white;
 		}
 	}
 	public void ChangeSecondCharacterRightButton()
 	{
-		GameObject gameObject = GameObject.Find("Character2Sprite");
-		GameObject gameObject2 = GameObject.Find("Character2Label");
+		GameObject character2Sprite = GameObject.Find("Character2Sprite");
+		GameObject character2Label = GameObject.Find("Character2Label");
 		if (GameMaster.secondCharacterID == GameMaster.playableCharactersList.Length - 1)
 		{
 			GameMaster.secondCharacterID = 1;
@@ -815,21 +815,21 @@ public class ButtonsMenus : MonoBehaviour
 		{
 			GameMaster.secondCharacterID++;
 		}
-		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player2") + ":\n" + GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterName;
+		character2Sprite.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterImage;
+		character2Label.GetComponent<UILabel>().text = Localization.Get("Player2") + ":\n" + GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.secondCharacterID].isUnlock)
 		{
-			gameObject.GetComponent<UISprite>().color = Color.gray;
+			character2Sprite.GetComponent<UISprite>().color = Color.gray;
 		}
 		else
 		{
-			gameObject.GetComponent<UISprite>().color = Color.white;
+			character2Sprite.GetComponent<UISprite>().color = Color.white;
 		}
 	}
 	public void ChangeSecondCharacterLeftButton()
 	{
-		GameObject gameObject = GameObject.Find("Character2Sprite");
-		GameObject gameObject2 = GameObject.Find("Character2Label");
+		GameObject character2Sprite = GameObject.Find("Character2Sprite");
+		GameObject character2Label = GameObject.Find("Character2Label");
 		if (GameMaster.secondCharacterID == 1)
 		{
 			GameMaster.secondCharacterID = GameMaster.playableCharactersList.Length - 1;
@@ -838,21 +838,21 @@ public class ButtonsMenus : MonoBehaviour
 		{
 			GameMaster.secondCharacterID--;
 		}
-		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player2") + ":\n" + GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterName;
+		character2Sprite.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterImage;
+		character2Label.GetComponent<UILabel>().text = Localization.Get("Player2") + ":\n" + GameMaster.playableCharactersList[GameMaster.secondCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.secondCharacterID].isUnlock)
 		{
-			gameObject.GetComponent<UISprite>().color = Color.gray;
+			character2Sprite.GetComponent<UISprite>().color = Color.gray;
 		}
 		else
 		{
-			gameObject.GetComponent<UISprite>().color = Color.white;
+			character2Sprite.GetComponent<UISprite>().color = Color.white;
 		}
 	}
 	public void ChangeThirdCharacterRightButton()
 	{
-		GameObject gameObject = GameObject.Find("Character3Sprite");
-		GameObject gameObject2 = GameObject.Find("Character3Label");
+		GameObject character3Sprite = GameObject.Find("Character3Sprite");
+		GameObject character3Label = GameObject.Find("Character3Label");
 		if (GameMaster.thirdCharacterID == GameMaster.playableCharactersList.Length - 1)
 		{
 			GameMaster.thirdCharacterID = 1;
@@ -861,21 +861,21 @@ public class ButtonsMenus : MonoBehaviour
 		{
 			GameMaster.thirdCharacterID++;
 		}
-		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player3") + ":\n" + GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterName;
+		character3Sprite.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterImage;
+		character3Label.GetComponent<UILabel>().text = Localization.Get("Player3") + ":\n" + GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.thirdCharacterID].isUnlock)
 		{
-			gameObject.GetComponent<UISprite>().color = Color.gray;
+			character3Sprite.GetComponent<UISprite>().color = Color.gray;
 		}
 		else
 		{
-			gameObject.GetComponent<UISprite>().color = Color.white;
+			character3Sprite.GetComponent<UISprite>().color = Color.white;
 		}
 	}
 	public void ChangeThirdCharacterLeftButton()
 	{
-		GameObject gameObject = GameObject.Find("Character3Sprite");
-		GameObject gameObject2 = GameObject.Find("Character3Label");
+		GameObject character3Sprite = GameObject.Find("Character3Sprite");
+		GameObject character3Label = GameObject.Find("Character3Label");
 		if (GameMaster.thirdCharacterID == 1)
 		{
 			GameMaster.thirdCharacterID = GameMaster.playableCharactersList.Length - 1;
@@ -884,21 +884,21 @@ public class ButtonsMenus : MonoBehaviour
 		{
 			GameMaster.thirdCharacterID--;
 		}
-		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player3") + ":\n" + GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterName;
+		character3Sprite.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterImage;
+		character3Label.GetComponent<UILabel>().text = Localization.Get("Player3") + ":\n" + GameMaster.playableCharactersList[GameMaster.thirdCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.thirdCharacterID].isUnlock)
 		{
-			gameObject.GetComponent<UISprite>().color = Color.gray;
+			character3Sprite.GetComponent<UISprite>().color = Color.gray;
 		}
 		else
 		{
-			gameObject.GetComponent<UISprite>().color = Color.white;
+			character3Sprite.GetComponent<UISprite>().color = Color.white;
 		}
 	}
 	public void ChangeFourthCharacterRightButton()
 	{
-		GameObject gameObject = GameObject.Find("Character4Sprite");
-		GameObject gameObject2 = GameObject.Find("Character4Label");
+		GameObject character4Sprite = GameObject.Find("Character4Sprite");
+		GameObject character4Label = GameObject.Find("Character4Label");
 		if (GameMaster.fourthCharacterID == GameMaster.playableCharactersList.Length - 1)
 		{
 			GameMaster.fourthCharacterID = 1;
@@ -907,21 +907,21 @@ public class ButtonsMenus : MonoBehaviour
 		{
 			GameMaster.fourthCharacterID++;
 		}
-		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player4") + ":\n" + GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterName;
+		character4Sprite.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterImage;
+		character4Label.GetComponent<UILabel>().text = Localization.Get("Player4") + ":\n" + GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.fourthCharacterID].isUnlock)
 		{
-			gameObject.GetComponent<UISprite>().color = Color.gray;
+			character4Sprite.GetComponent<UISprite>().color = Color.gray;
 		}
 		else
 		{
-			gameObject.GetComponent<UISprite>().color = Color.white;
+			character4Sprite.GetComponent<UISprite>().color = Color.white;
 		}
 	}
 	public void ChangeFourthCharacterLeftButton()
 	{
-		GameObject gameObject = GameObject.Find("Character4Sprite");
-		GameObject gameObject2 = GameObject.Find("Character4Label");
+		GameObject character4Sprite = GameObject.Find("Character4Sprite");
+		GameObject character4Label = GameObject.Find("Character4Label");
 		if (GameMaster.fourthCharacterID == 1)
 		{
 			GameMaster.fourthCharacterID = GameMaster.playableCharactersList.Length - 1;
@@ -930,234 +930,234 @@ public class ButtonsMenus : MonoBehaviour
 		{
 			GameMaster.fourthCharacterID--;
 		}
-		gameObject.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterImage;
-		gameObject2.GetComponent<UILabel>().text = Localization.Get("Player4") + ":\n" + GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterName;
+		character4Sprite.GetComponent<UISprite>().spriteName = GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterImage;
+		character4Label.GetComponent<UILabel>().text = Localization.Get("Player4") + ":\n" + GameMaster.playableCharactersList[GameMaster.fourthCharacterID].characterName;
 		if (!GameMaster.playableCharactersList[GameMaster.fourthCharacterID].isUnlock)
 		{
-			gameObject.GetComponent<UISprite>().color = Color.gray;
+			character4Sprite.GetComponent<UISprite>().color = Color.gray;
 		}
 		else
 		{
-			gameObject.GetComponent<UISprite>().color = Color.white;
+			character4Sprite.GetComponent<UISprite>().color = Color.white;
 		}
 	}
 	public void CheckboxShowDataYes()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxShowDataYes");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxShowDataYes = GameObject.Find("CheckboxShowDataYes");
+		if (checkboxShowDataYes.GetComponent<UIToggle>().value)
 		{
 			GameMaster.showDataInGame = 1;
 		}
 	}
 	public void CheckboxShowDataNo()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxShowDataNo");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxShowDataNo = GameObject.Find("CheckboxShowDataNo");
+		if (checkboxShowDataNo.GetComponent<UIToggle>().value)
 		{
 			GameMaster.showDataInGame = 0;
 		}
 	}
 	public void CheckboxPlayersNumber2()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxPlayersNumber2");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxPlayersNumber2 = GameObject.Find("CheckboxPlayersNumber2");
+		if (checkboxPlayersNumber2.GetComponent<UIToggle>().value)
 		{
 			GameMaster.numberOfPlayersInMulti = 2;
-			GameObject gameObject2 = GameObject.Find("Mode04Menu");
-			gameObject2.GetComponent<Mode04Menu>().Character3Sprite.SetActive(false);
-			gameObject2.GetComponent<Mode04Menu>().Character4Sprite.SetActive(false);
+			GameObject mode04Menu = GameObject.Find("Mode04Menu");
+			mode04Menu.GetComponent<Mode04Menu>().Character3Sprite.SetActive(false);
+			mode04Menu.GetComponent<Mode04Menu>().Character4Sprite.SetActive(false);
 		}
 	}
 	public void CheckboxPlayersNumber3()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxPlayersNumber3");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxPlayersNumber3 = GameObject.Find("CheckboxPlayersNumber3");
+		if (checkboxPlayersNumber3.GetComponent<UIToggle>().value)
 		{
 			GameMaster.numberOfPlayersInMulti = 3;
-			GameObject gameObject2 = GameObject.Find("Mode04Menu");
-			gameObject2.GetComponent<Mode04Menu>().Character3Sprite.SetActive(true);
-			gameObject2.GetComponent<Mode04Menu>().Character4Sprite.SetActive(false);
+			GameObject mode04Menu = GameObject.Find("Mode04Menu");
+			mode04Menu.GetComponent<Mode04Menu>().Character3Sprite.SetActive(true);
+			mode04Menu.GetComponent<Mode04Menu>().Character4Sprite.SetActive(false);
 		}
 	}
 	public void CheckboxPlayersNumber4()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxPlayersNumber4");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxPlayersNumber4 = GameObject.Find("CheckboxPlayersNumber4");
+		if (checkboxPlayersNumber4.GetComponent<UIToggle>().value)
 		{
 			GameMaster.numberOfPlayersInMulti = 4;
-			GameObject gameObject2 = GameObject.Find("Mode04Menu");
-			gameObject2.GetComponent<Mode04Menu>().Character3Sprite.SetActive(true);
-			gameObject2.GetComponent<Mode04Menu>().Character4Sprite.SetActive(true);
+			GameObject mode04Menu = GameObject.Find("Mode04Menu");
+			mode04Menu.GetComponent<Mode04Menu>().Character3Sprite.SetActive(true);
+			mode04Menu.GetComponent<Mode04Menu>().Character4Sprite.SetActive(true);
 		}
 	}
 	public void CheckboxData01Button()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxData01");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxData01 = GameObject.Find("CheckboxData01");
+		if (checkboxData01.GetComponent<UIToggle>().value)
 		{
 			GameMaster.comparedDataSelectedID = 1;
 		}
 	}
 	public void CheckboxData02Button()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxData02");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxData02 = GameObject.Find("CheckboxData02");
+		if (checkboxData02.GetComponent<UIToggle>().value)
 		{
 			GameMaster.comparedDataSelectedID = 2;
 		}
 	}
 	public void CheckboxData03Button()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxData03");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxData03 = GameObject.Find("CheckboxData03");
+		if (checkboxData03.GetComponent<UIToggle>().value)
 		{
 			GameMaster.comparedDataSelectedID = 3;
 		}
 	}
 	public void CheckboxData04Button()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxData04");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxData04 = GameObject.Find("CheckboxData04");
+		if (checkboxData04.GetComponent<UIToggle>().value)
 		{
 			GameMaster.comparedDataSelectedID = 4;
 		}
 	}
 	public void CheckboxArcadeButton()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxArcade");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxArcade = GameObject.Find("CheckboxArcade");
+		if (checkboxArcade.GetComponent<UIToggle>().value)
 		{
 			GameMaster.roundMode = 1;
-			GameObject gameObject2 = GameObject.Find("ExplanationLabel");
-			gameObject2.GetComponent<UILabel>().text = Localization.Get("ExplanationArcade");
-			GameObject gameObject3 = GameObject.Find("ArcadeLabel");
-			GameObject gameObject4 = GameObject.Find("ArcadePopupList");
-			Vector3 localPosition = gameObject3.transform.localPosition;
+			GameObject explanationLabel = GameObject.Find("ExplanationLabel");
+			explanationLabel.GetComponent<UILabel>().text = Localization.Get("ExplanationArcade");
+			GameObject arcadeLabel = GameObject.Find("ArcadeLabel");
+			GameObject arcadePopupList = GameObject.Find("ArcadePopupList");
+			Vector3 localPosition = arcadeLabel.transform.localPosition;
 			localPosition.x = 0f;
-			gameObject3.transform.localPosition = localPosition;
-			Vector3 localPosition2 = gameObject4.transform.localPosition;
+			arcadeLabel.transform.localPosition = localPosition;
+			Vector3 localPosition2 = arcadePopupList.transform.localPosition;
 			localPosition2.x = -69f;
-			gameObject4.transform.localPosition = localPosition2;
-			GameObject gameObject5 = GameObject.Find("TimeAttackLabel");
-			GameObject gameObject6 = GameObject.Find("TimerPopupList");
-			Vector3 localPosition3 = gameObject5.transform.localPosition;
+			arcadePopupList.transform.localPosition = localPosition2;
+			GameObject timeAttackLabel = GameObject.Find("TimeAttackLabel");
+			GameObject timerPopupList = GameObject.Find("TimerPopupList");
+			Vector3 localPosition3 = timeAttackLabel.transform.localPosition;
 			localPosition3.x = -3000f;
-			gameObject5.transform.localPosition = localPosition3;
-			Vector3 localPosition4 = gameObject6.transform.localPosition;
+			timeAttackLabel.transform.localPosition = localPosition3;
+			Vector3 localPosition4 = timerPopupList.transform.localPosition;
 			localPosition4.x = -3000f;
-			gameObject6.transform.localPosition = localPosition4;
-			GameObject gameObject7 = GameObject.Find("OptionsLabel");
-			gameObject7.GetComponent<UILabel>().enabled = true;
+			timerPopupList.transform.localPosition = localPosition4;
+			GameObject optionsLabel = GameObject.Find("OptionsLabel");
+			optionsLabel.GetComponent<UILabel>().enabled = true;
 		}
 	}
 	public void CheckboxTimeAttackButton()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxTimeAttack");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxTimeAttack = GameObject.Find("CheckboxTimeAttack");
+		if (checkboxTimeAttack.GetComponent<UIToggle>().value)
 		{
 			GameMaster.roundMode = 2;
-			GameObject gameObject2 = GameObject.Find("ExplanationLabel");
-			gameObject2.GetComponent<UILabel>().text = Localization.Get("ExplanationTimeAttack");
-			GameObject gameObject3 = GameObject.Find("TimeAttackLabel");
-			GameObject gameObject4 = GameObject.Find("TimerPopupList");
-			Vector3 localPosition = gameObject3.transform.localPosition;
+			GameObject explanationLabel = GameObject.Find("ExplanationLabel");
+			explanationLabel.GetComponent<UILabel>().text = Localization.Get("ExplanationTimeAttack");
+			GameObject timeAttackLabel = GameObject.Find("TimeAttackLabel");
+			GameObject timerPopupList = GameObject.Find("TimerPopupList");
+			Vector3 localPosition = timeAttackLabel.transform.localPosition;
 			localPosition.x = 0f;
-			gameObject3.transform.localPosition = localPosition;
-			Vector3 localPosition2 = gameObject4.transform.localPosition;
+			timeAttackLabel.transform.localPosition = localPosition;
+			Vector3 localPosition2 = timerPopupList.transform.localPosition;
 			localPosition2.x = -69f;
-			gameObject4.transform.localPosition = localPosition2;
-			GameObject gameObject5 = GameObject.Find("ArcadeLabel");
-			GameObject gameObject6 = GameObject.Find("ArcadePopupList");
-			Vector3 localPosition3 = gameObject5.transform.localPosition;
+			timerPopupList.transform.localPosition = localPosition2;
+			GameObject arcadeLabel = GameObject.Find("ArcadeLabel");
+			GameObject arcadePopupList = GameObject.Find("ArcadePopupList");
+			Vector3 localPosition3 = arcadeLabel.transform.localPosition;
 			localPosition3.x = -3000f;
-			gameObject5.transform.localPosition = localPosition3;
-			Vector3 localPosition4 = gameObject6.transform.localPosition;
+			arcadeLabel.transform.localPosition = localPosition3;
+			Vector3 localPosition4 = arcadePopupList.transform.localPosition;
 			localPosition4.x = -3000f;
-			gameObject6.transform.localPosition = localPosition4;
-			GameObject gameObject7 = GameObject.Find("OptionsLabel");
-			gameObject7.GetComponent<UILabel>().enabled = true;
+			arcadePopupList.transform.localPosition = localPosition4;
+			GameObject optionsLabel = GameObject.Find("OptionsLabel");
+			optionsLabel.GetComponent<UILabel>().enabled = true;
 		}
 	}
 	public void CheckboxSurvivalButton()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxSurvival");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxSurvival = GameObject.Find("CheckboxSurvival");
+		if (checkboxSurvival.GetComponent<UIToggle>().value)
 		{
 			GameMaster.roundMode = 3;
-			GameObject gameObject2 = GameObject.Find("ExplanationLabel");
-			gameObject2.GetComponent<UILabel>().text = Localization.Get("ExplanationSurvival");
-			GameObject gameObject3 = GameObject.Find("TimeAttackLabel");
-			GameObject gameObject4 = GameObject.Find("TimerPopupList");
-			Vector3 localPosition = gameObject3.transform.localPosition;
+			GameObject explanationLabel = GameObject.Find("ExplanationLabel");
+			explanationLabel.GetComponent<UILabel>().text = Localization.Get("ExplanationSurvival");
+			GameObject timeAttackLabel = GameObject.Find("TimeAttackLabel");
+			GameObject timerPopupList = GameObject.Find("TimerPopupList");
+			Vector3 localPosition = timeAttackLabel.transform.localPosition;
 			localPosition.x = -3000f;
-			gameObject3.transform.localPosition = localPosition;
-			Vector3 localPosition2 = gameObject4.transform.localPosition;
+			timeAttackLabel.transform.localPosition = localPosition;
+			Vector3 localPosition2 = timerPopupList.transform.localPosition;
 			localPosition2.x = -3000f;
-			gameObject4.transform.localPosition = localPosition2;
-			GameObject gameObject5 = GameObject.Find("ArcadeLabel");
-			GameObject gameObject6 = GameObject.Find("ArcadePopupList");
-			Vector3 localPosition3 = gameObject5.transform.localPosition;
+			timerPopupList.transform.localPosition = localPosition2;
+			GameObject arcadeLabel = GameObject.Find("ArcadeLabel");
+			GameObject arcadePopupList = GameObject.Find("ArcadePopupList");
+			Vector3 localPosition3 = arcadeLabel.transform.localPosition;
 			localPosition3.x = -3000f;
-			gameObject5.transform.localPosition = localPosition3;
-			Vector3 localPosition4 = gameObject6.transform.localPosition;
+			arcadeLabel.transform.localPosition = localPosition3;
+			Vector3 localPosition4 = arcadePopupList.transform.localPosition;
 			localPosition4.x = -3000f;
-			gameObject6.transform.localPosition = localPosition4;
-			GameObject gameObject7 = GameObject.Find("OptionsLabel");
-			gameObject7.GetComponent<UILabel>().enabled = false;
+			arcadePopupList.transform.localPosition = localPosition4;
+			GameObject optionsLabel = GameObject.Find("OptionsLabel");
+			optionsLabel.GetComponent<UILabel>().enabled = false;
 		}
 	}
 	public void CheckboxUMCm()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxUMCm");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxUMCm = GameObject.Find("CheckboxUMCm");
+		if (checkboxUMCm.GetComponent<UIToggle>().value)
 		{
 			GameMaster.umInIn = 0;
 		}
 	}
 	public void CheckboxUMIn()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxUMIn");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxUMIn = GameObject.Find("CheckboxUMIn");
+		if (checkboxUMIn.GetComponent<UIToggle>().value)
 		{
 			GameMaster.umInIn = 1;
 		}
 	}
 	public void CheckboxUMKg()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxUMKg");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxUMKg = GameObject.Find("CheckboxUMKg");
+		if (checkboxUMKg.GetComponent<UIToggle>().value)
 		{
 			GameMaster.umInLbs = 0;
 		}
 	}
 	public void CheckboxUMLbs()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxUMLbs");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxUMLbs = GameObject.Find("CheckboxUMLbs");
+		if (checkboxUMLbs.GetComponent<UIToggle>().value)
 		{
 			GameMaster.umInLbs = 1;
 		}
 	}
 	public void CheckboxUMKmh()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxUMKmh");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxUMKmh = GameObject.Find("CheckboxUMKmh");
+		if (checkboxUMKmh.GetComponent<UIToggle>().value)
 		{
 			GameMaster.umInMph = 0;
 		}
 	}
 	public void CheckboxUMMph()
 	{
-		GameObject gameObject = GameObject.Find("CheckboxUMMph");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject checkboxUMMph = GameObject.Find("CheckboxUMMph");
+		if (checkboxUMMph.GetComponent<UIToggle>().value)
 		{
 			GameMaster.umInMph = 1;
 		}
 	}
 	public void CheckboxEnableSoundYes()
 	{
-		GameObject gameObject = GameObject.Find("EnableSoundYes");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject enableSoundYes = GameObject.Find("EnableSoundYes");
+		if (enableSoundYes.GetComponent<UIToggle>().value)
 		{
 			GameMaster.soundDisable = 0;
 			AudioListener.volume = 1f;
@@ -1165,8 +1165,8 @@ public class ButtonsMenus : MonoBehaviour
 	}
 	public void CheckboxEnableSoundNo()
 	{
-		GameObject gameObject = GameObject.Find("EnableSoundNo");
-		if (gameObject.GetComponent<UIToggle>().value)
+		GameObject enableSoundNo = GameObject.Find("EnableSoundNo");
+		if (enableSoundNo.GetComponent<UIToggle>().value)
 		{
 			GameMaster.soundDisable = 1;
 			AudioListener.volume = 0f;
@@ -1174,83 +1174,83 @@ public class ButtonsMenus : MonoBehaviour
 	}
 	public void ArcadePopupList()
 	{
-		GameObject gameObject = GameObject.Find("ArcadePopupListLabel");
-		GameMaster.roundCardsNumber = int.Parse(gameObject.GetComponent<UILabel>().text);
+		GameObject arcadePopupListLabel = GameObject.Find("ArcadePopupListLabel");
+		GameMaster.roundCardsNumber = int.Parse(arcadePopupListLabel.GetComponent<UILabel>().text);
 	}
 	public void TimerPopupList()
 	{
-		GameObject gameObject = GameObject.Find("TimerPopupListLabel");
-		GameMaster.roundTime = int.Parse(gameObject.GetComponent<UILabel>().text);
+		GameObject timerPopupListLabel = GameObject.Find("TimerPopupListLabel");
+		GameMaster.roundTime = int.Parse(timerPopupListLabel.GetComponent<UILabel>().text);
 	}
 	public void DisplayMenuWindow()
 	{
-		GameObject gameObject = GameObject.Find("MenuWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject menuWindow = GameObject.Find("MenuWindow");
+		Vector3 localPosition = menuWindow.transform.localPosition;
 		localPosition.x = 0f;
 		localPosition.y = 0f;
-		gameObject.transform.localPosition = localPosition;
+		menuWindow.transform.localPosition = localPosition;
 	}
 	public void DisplayMenuWindowPlayer01()
 	{
-		GameObject gameObject = GameObject.Find("MenuWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject menuWindow = GameObject.Find("MenuWindow");
+		Vector3 localPosition = menuWindow.transform.localPosition;
 		localPosition.x = 0f;
 		localPosition.y = 0f;
-		gameObject.transform.localPosition = localPosition;
-		gameObject.transform.localRotation = new Quaternion(0f, 0f, 0.7f, -0.7f);
+		menuWindow.transform.localPosition = localPosition;
+		menuWindow.transform.localRotation = new Quaternion(0f, 0f, 0.7f, -0.7f);
 	}
 	public void DisplayMenuWindowPlayer02()
 	{
-		GameObject gameObject = GameObject.Find("MenuWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject menuWindow = GameObject.Find("MenuWindow");
+		Vector3 localPosition = menuWindow.transform.localPosition;
 		localPosition.x = 0f;
 		localPosition.y = 0f;
-		gameObject.transform.localPosition = localPosition;
-		gameObject.transform.localRotation = new Quaternion(0f, 0f, 0.7f, 0.7f);
+		menuWindow.transform.localPosition = localPosition;
+		menuWindow.transform.localRotation = new Quaternion(0f, 0f, 0.7f, 0.7f);
 	}
 	public void HideMenuWindow()
 	{
-		GameObject gameObject = GameObject.Find("MenuWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject menuWindow = GameObject.Find("MenuWindow");
+		Vector3 localPosition = menuWindow.transform.localPosition;
 		localPosition.x = -4000f;
 		localPosition.y = 0f;
-		gameObject.transform.localPosition = localPosition;
+		menuWindow.transform.localPosition = localPosition;
 	}
 	public void DisplayCharacterErrorMessageWindow()
 	{
-		GameObject gameObject = GameObject.Find("CharacterErrorMessageWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject characterErrorMessageWindow = GameObject.Find("CharacterErrorMessageWindow");
+		Vector3 localPosition = characterErrorMessageWindow.transform.localPosition;
 		localPosition.x = 0f;
 		localPosition.y = 0f;
-		gameObject.transform.localPosition = localPosition;
+		characterErrorMessageWindow.transform.localPosition = localPosition;
 	}
 	public void HideCharacterErrorMessageWindow()
 	{
-		GameObject gameObject = GameObject.Find("CharacterErrorMessageWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject characterErrorMessageWindow = GameObject.Find("CharacterErrorMessageWindow");
+		Vector3 localPosition = characterErrorMessageWindow.transform.localPosition;
 		localPosition.x = -4000f;
 		localPosition.y = 0f;
-		gameObject.transform.localPosition = localPosition;
+		characterErrorMessageWindow.transform.localPosition = localPosition;
 	}
 	public void DisplayMessageWindow()
 	{
-		GameObject gameObject = GameObject.Find("MessageWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject messageWindow = GameObject.Find("MessageWindow");
+		Vector3 localPosition = messageWindow.transform.localPosition;
 		localPosition.x = 0f;
 		localPosition.y = 0f;
-		gameObject.transform.localPosition = localPosition;
+		messageWindow.transform.localPosition = localPosition;
 	}
 	public void HideMessageWindow()
 	{
-		GameObject gameObject = GameObject.Find("MessageWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject messageWindow = GameObject.Find("MessageWindow");
+		Vector3 localPosition = messageWindow.transform.localPosition;
 		localPosition.x = -4000f;
 		localPosition.y = 0f;
-		gameObject.transform.localPosition = localPosition;
+		messageWindow.transform.localPosition = localPosition;
 	}
 	public void Rules001()
 	{
-		GameObject gameObject = GameObject.Find("RulesText");
+		GameObject rulesText = GameObject.Find("RulesText");
 		string gameTheme = GameMaster.gameTheme;
 		if (gameTheme != null)
 		{
@@ -1260,39 +1260,39 @@ public class ButtonsMenus : MonoBehaviour
 				{
 					if (gameTheme == "Dates")
 					{
-						gameObject.GetComponent<UILabel>().text = Localization.Get("Rules001Dates");
+						rulesText.GetComponent<UILabel>().text = Localization.Get("Rules001Dates");
 					}
 				}
 				else
 				{
-					gameObject.GetComponent<UILabel>().text = Localization.Get("Rules001Monuments");
+					rulesText.GetComponent<UILabel>().text = Localization.Get("Rules001Monuments");
 				}
 			}
 			else
 			{
-				gameObject.GetComponent<UILabel>().text = Localization.Get("Rules001Animals");
+				rulesText.GetComponent<UILabel>().text = Localization.Get("Rules001Animals");
 			}
 		}
-		GameObject gameObject2 = GameObject.Find("ButtonPageBefore");
-		Vector3 localPosition = gameObject2.transform.localPosition;
+		GameObject buttonPageBefore = GameObject.Find("ButtonPageBefore");
+		Vector3 localPosition = buttonPageBefore.transform.localPosition;
 		localPosition.x = -4190f;
-		gameObject2.transform.localPosition = localPosition;
-		GameObject gameObject3 = GameObject.Find("ButtonPageNext");
-		Vector3 localPosition2 = gameObject3.transform.localPosition;
+		buttonPageBefore.transform.localPosition = localPosition;
+		GameObject buttonPageNext = GameObject.Find("ButtonPageNext");
+		Vector3 localPosition2 = buttonPageNext.transform.localPosition;
 		localPosition2.x = 190f;
-		gameObject3.transform.localPosition = localPosition2;
+		buttonPageNext.transform.localPosition = localPosition2;
 		GameMaster.rulePageNumber = 1;
 	}
 	public void PageBefore()
 	{
-		GameObject gameObject = GameObject.Find("RulesText");
+		GameObject rulesText = GameObject.Find("RulesText");
 		GameMaster.rulePageNumber--;
 		if (GameMaster.rulePageNumber == 1)
 		{
-			GameObject gameObject2 = GameObject.Find("ButtonPageBefore");
-			Vector3 localPosition = gameObject2.transform.localPosition;
+			GameObject buttonPageBefore = GameObject.Find("ButtonPageBefore");
+			Vector3 localPosition = buttonPageBefore.transform.localPosition;
 			localPosition.x = -4190f;
-			gameObject2.transform.localPosition = localPosition;
+			buttonPageBefore.transform.localPosition = localPosition;
 			string gameTheme = GameMaster.gameTheme;
 			if (gameTheme != null)
 			{
@@ -1302,55 +1302,55 @@ public class ButtonsMenus : MonoBehaviour
 					{
 						if (gameTheme == "Dates")
 						{
-							gameObject.GetComponent<UILabel>().text = Localization.Get("Rules001Dates");
+							rulesText.GetComponent<UILabel>().text = Localization.Get("Rules001Dates");
 						}
 					}
 					else
 					{
-						gameObject.GetComponent<UILabel>().text = Localization.Get("Rules001Monuments");
+						rulesText.GetComponent<UILabel>().text = Localization.Get("Rules001Monuments");
 					}
 				}
 				else
 				{
-					gameObject.GetComponent<UILabel>().text = Localization.Get("Rules001Animals");
+					rulesText.GetComponent<UILabel>().text = Localization.Get("Rules001Animals");
 				}
 			}
 		}
 		else
 		{
-			gameObject.GetComponent<UILabel>().text = Localization.Get("Rules00" + GameMaster.rulePageNumber.ToString());
+			rulesText.GetComponent<UILabel>().text = Localization.Get("Rules00" + GameMaster.rulePageNumber.ToString());
 		}
 		if (GameMaster.rulePageNumber == 6)
 		{
-			GameObject gameObject3 = GameObject.Find("ButtonPageNext");
-			Vector3 localPosition2 = gameObject3.transform.localPosition;
+			GameObject buttonPageNext = GameObject.Find("ButtonPageNext");
+			Vector3 localPosition2 = buttonPageNext.transform.localPosition;
 			localPosition2.x = 190f;
-			gameObject3.transform.localPosition = localPosition2;
+			buttonPageNext.transform.localPosition = localPosition2;
 		}
 	}
 	public void PageNext()
 	{
-		GameObject gameObject = GameObject.Find("RulesText");
+		GameObject rulesText = GameObject.Find("RulesText");
 		GameMaster.rulePageNumber++;
-		gameObject.GetComponent<UILabel>().text = Localization.Get("Rules00" + GameMaster.rulePageNumber.ToString());
+		rulesText.GetComponent<UILabel>().text = Localization.Get("Rules00" + GameMaster.rulePageNumber.ToString());
 		if (GameMaster.rulePageNumber == 7)
 		{
-			GameObject gameObject2 = GameObject.Find("ButtonPageNext");
-			Vector3 localPosition = gameObject2.transform.localPosition;
+			GameObject buttonPageNext = GameObject.Find("ButtonPageNext");
+			Vector3 localPosition = buttonPageNext.transform.localPosition;
 			localPosition.x = -4190f;
-			gameObject2.transform.localPosition = localPosition;
+			buttonPageNext.transform.localPosition = localPosition;
 		}
 		if (GameMaster.rulePageNumber == 2)
 		{
-			GameObject gameObject3 = GameObject.Find("ButtonPageBefore");
-			Vector3 localPosition2 = gameObject3.transform.localPosition;
+			GameObject buttonPageBefore = GameObject.Find("ButtonPageBefore");
+			Vector3 localPosition2 = buttonPageBefore.transform.localPosition;
 			localPosition2.x = -190f;
-			gameObject3.transform.localPosition = localPosition2;
+			buttonPageBefore.transform.localPosition = localPosition2;
 		}
 	}
 	public void ImportantNote()
 	{
-		GameObject gameObject = GameObject.Find("RulesText");
+		GameObject rulesText = GameObject.Find("RulesText");
 		string gameTheme = GameMaster.gameTheme;
 		if (gameTheme != null)
 		{
@@ -1360,48 +1360,48 @@ public class ButtonsMenus : MonoBehaviour
 				{
 					if (gameTheme == "Dates")
 					{
-						gameObject.GetComponent<UILabel>().text = Localization.Get("ImportantNote003");
+						rulesText.GetComponent<UILabel>().text = Localization.Get("ImportantNote003");
 					}
 				}
 				else
 				{
-					gameObject.GetComponent<UILabel>().text = Localization.Get("ImportantNote002");
+					rulesText.GetComponent<UILabel>().text = Localization.Get("ImportantNote002");
 				}
 			}
 			else
 			{
-				gameObject.GetComponent<UILabel>().text = Localization.Get("ImportantNote001");
+				rulesText.GetComponent<UILabel>().text = Localization.Get("ImportantNote001");
 			}
 		}
-		GameObject gameObject2 = GameObject.Find("ButtonPageBefore");
-		Vector3 localPosition = gameObject2.transform.localPosition;
+		GameObject buttonPageBefore = GameObject.Find("ButtonPageBefore");
+		Vector3 localPosition = buttonPageBefore.transform.localPosition;
 		localPosition.x = -4190f;
-		gameObject2.transform.localPosition = localPosition;
-		GameObject gameObject3 = GameObject.Find("ButtonPageNext");
-		Vector3 localPosition2 = gameObject3.transform.localPosition;
+		buttonPageBefore.transform.localPosition = localPosition;
+		GameObject buttonPageNext = GameObject.Find("ButtonPageNext");
+		Vector3 localPosition2 = buttonPageNext.transform.localPosition;
 		localPosition2.x = -4190f;
-		gameObject3.transform.localPosition = localPosition2;
+		buttonPageNext.transform.localPosition = localPosition2;
 	}
 	public void Credit001()
 	{
-		GameObject gameObject = GameObject.Find("RulesText");
-		gameObject.GetComponent<UILabel>().text = Localization.Get("Credit001");
-		GameObject gameObject2 = GameObject.Find("ButtonPageBefore");
-		Vector3 localPosition = gameObject2.transform.localPosition;
+		GameObject rulesText = GameObject.Find("RulesText");
+		rulesText.GetComponent<UILabel>().text = Localization.Get("Credit001");
+		GameObject buttonPageBefore = GameObject.Find("ButtonPageBefore");
+		Vector3 localPosition = buttonPageBefore.transform.localPosition;
 		localPosition.x = -4190f;
-		gameObject2.transform.localPosition = localPosition;
-		GameObject gameObject3 = GameObject.Find("ButtonPageNext");
-		Vector3 localPosition2 = gameObject3.transform.localPosition;
+		buttonPageBefore.transform.localPosition = localPosition;
+		GameObject buttonPageNext = GameObject.Find("ButtonPageNext");
+		Vector3 localPosition2 = buttonPageNext.transform.localPosition;
 		localPosition2.x = -4190f;
-		gameObject3.transform.localPosition = localPosition2;
+		buttonPageNext.transform.localPosition = localPosition2;
 	}
 	public void UnlockCharacterOK()
 	{
-		GameObject gameObject = GameObject.Find("UnlockCharacterWindow");
-		Vector3 localPosition = gameObject.transform.localPosition;
+		GameObject unlockCharacterWindow = GameObject.Find("UnlockCharacterWindow");
+		Vector3 localPosition = unlockCharacterWindow.transform.localPosition;
 		localPosition.x = -4000f;
 		localPosition.y = 0f;
-		gameObject.transform.localPosition = localPosition;
+		unlockCharacterWindow.transform.localPosition = localPosition;
 	}
 	public void LeaderboardDuelMode()
 	{
