@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public class ButtonsMenus : MonoBehaviour
@@ -236,20 +235,20 @@ public class ButtonsMenus : MonoBehaviour
 		switch (GameMaster.numberOfPlayersInMulti)
 		{
 		case 2:
-			if ((GameMaster.firstCharacterID == GameMaster.secondCharacterID))
+			if (GameMaster.firstCharacterID == GameMaster.secondCharacterID)
 			{
 				this.DisplayMessageWindow();
 			}
 			else
 			{
 				
-			if ((!GameMaster.playableCharactersList[GameMaster.firstCharacterID].isUnlock))
+			if (!GameMaster.playableCharactersList[GameMaster.firstCharacterID].isUnlock)
 			{
 				this.DisplayCharacterErrorMessageWindow();
 			}
 			else
 			{
-			if ((!GameMaster.playableCharactersList[GameMaster.secondCharacterID].isUnlock))
+			if (!GameMaster.playableCharactersList[GameMaster.secondCharacterID].isUnlock)
 			{
 					this.DisplayCharacterErrorMessageWindow();
 			}
@@ -261,26 +260,26 @@ public class ButtonsMenus : MonoBehaviour
 			}
 			break;
 		case 3:
-			if ((GameMaster.firstCharacterID == GameMaster.secondCharacterID | GameMaster.firstCharacterID == GameMaster.thirdCharacterID | GameMaster.secondCharacterID == GameMaster.thirdCharacterID))
+			if (GameMaster.firstCharacterID == GameMaster.secondCharacterID | GameMaster.firstCharacterID == GameMaster.thirdCharacterID | GameMaster.secondCharacterID == GameMaster.thirdCharacterID)
 			{
 				this.DisplayMessageWindow();
 			}
 			else
 			{
 				
-			if ((!GameMaster.playableCharactersList[GameMaster.firstCharacterID].isUnlock))
+			if (!GameMaster.playableCharactersList[GameMaster.firstCharacterID].isUnlock)
 			{
 				this.DisplayCharacterErrorMessageWindow();
 			}
 			else
 			{
-			if ((!GameMaster.playableCharactersList[GameMaster.secondCharacterID].isUnlock))
+			if (!GameMaster.playableCharactersList[GameMaster.secondCharacterID].isUnlock)
 			{
 					this.DisplayCharacterErrorMessageWindow();
 			}
 			else
 			{
-			if ((!GameMaster.playableCharactersList[GameMaster.thirdCharacterID].isUnlock))
+			if (!GameMaster.playableCharactersList[GameMaster.thirdCharacterID].isUnlock)
 			{
 					this.DisplayCharacterErrorMessageWindow();
 			}
@@ -293,32 +292,32 @@ public class ButtonsMenus : MonoBehaviour
 			}
 			break;
 		case 4:
-			if ((GameMaster.firstCharacterID == GameMaster.secondCharacterID | GameMaster.firstCharacterID == GameMaster.thirdCharacterID | GameMaster.firstCharacterID == GameMaster.fourthCharacterID | GameMaster.secondCharacterID == GameMaster.thirdCharacterID | GameMaster.secondCharacterID == GameMaster.fourthCharacterID | GameMaster.thirdCharacterID == GameMaster.fourthCharacterID))
+			if (GameMaster.firstCharacterID == GameMaster.secondCharacterID | GameMaster.firstCharacterID == GameMaster.thirdCharacterID | GameMaster.firstCharacterID == GameMaster.fourthCharacterID | GameMaster.secondCharacterID == GameMaster.thirdCharacterID | GameMaster.secondCharacterID == GameMaster.fourthCharacterID | GameMaster.thirdCharacterID == GameMaster.fourthCharacterID)
 			{
 				this.DisplayMessageWindow();
 			}
 			else
 			{
 				
-			if ((!GameMaster.playableCharactersList[GameMaster.firstCharacterID].isUnlock))
+			if (!GameMaster.playableCharactersList[GameMaster.firstCharacterID].isUnlock)
 			{
 				this.DisplayCharacterErrorMessageWindow();
 			}
 			else
 			{
-			if ((!GameMaster.playableCharactersList[GameMaster.secondCharacterID].isUnlock))
+			if (!GameMaster.playableCharactersList[GameMaster.secondCharacterID].isUnlock)
 			{
 					this.DisplayCharacterErrorMessageWindow();
 			}
 			else
 			{
-			if ((!GameMaster.playableCharactersList[GameMaster.thirdCharacterID].isUnlock))
+			if (!GameMaster.playableCharactersList[GameMaster.thirdCharacterID].isUnlock)
 			{
 					this.DisplayCharacterErrorMessageWindow();
 			}
 			else
 			{
-			if ((!GameMaster.playableCharactersList[GameMaster.fourthCharacterID].isUnlock))
+			if (!GameMaster.playableCharactersList[GameMaster.fourthCharacterID].isUnlock)
 			{
 					this.DisplayCharacterErrorMessageWindow();
 			}
@@ -373,19 +372,19 @@ public class ButtonsMenus : MonoBehaviour
 	
 	public void GoToMode05InGame()
 	{
-		if ((GameMaster.firstCharacterID == GameMaster.secondCharacterID))
+		if (GameMaster.firstCharacterID == GameMaster.secondCharacterID)
 		{
 			this.DisplayMessageWindow();
 		}
 		else
 		{
-		if ((!GameMaster.playableCharactersList[GameMaster.firstCharacterID].isUnlock))
+		if (!GameMaster.playableCharactersList[GameMaster.firstCharacterID].isUnlock)
 		{
 			this.DisplayCharacterErrorMessageWindow();
 		}
 		else
 		{
-		if ((!GameMaster.playableCharactersList[GameMaster.secondCharacterID].isUnlock))
+		if (!GameMaster.playableCharactersList[GameMaster.secondCharacterID].isUnlock)
 		{
 			this.DisplayCharacterErrorMessageWindow();
 		}
@@ -551,7 +550,7 @@ public class ButtonsMenus : MonoBehaviour
 			}
 			else
 			{
-				GooglePlayConnection.ActionConnectionResultReceived += new Action<GooglePlayConnectionResult>(this.ActionConnectionResultReceived);
+				GooglePlayConnection.ActionConnectionResultReceived += ActionConnectionResultReceived;
 				SA_Singleton<GooglePlayConnection>.instance.connect();
 			}
 		}
@@ -563,7 +562,7 @@ public class ButtonsMenus : MonoBehaviour
 			}
 			else
 			{
-				GameCenterManager.OnAuthFinished += new Action<ISN_Result>(this.OnAuthFinished);
+				GameCenterManager.OnAuthFinished += OnAuthFinished;
 				GameCenterManager.init();
 			}
 		}
@@ -1420,12 +1419,12 @@ public class ButtonsMenus : MonoBehaviour
 		{
 			if (Application.platform == RuntimePlatform.Android)
 			{
-				GooglePlayConnection.ActionConnectionResultReceived += new Action<GooglePlayConnectionResult>(this.ActionConnectionResultReceived);
+				GooglePlayConnection.ActionConnectionResultReceived += ActionConnectionResultReceived;
 				SA_Singleton<GooglePlayConnection>.instance.connect();
 			}
 			if (Application.platform == RuntimePlatform.IPhonePlayer)
 			{
-				GameCenterManager.OnAuthFinished += new Action<ISN_Result>(this.OnAuthFinished);
+				GameCenterManager.OnAuthFinished += OnAuthFinished;
 				GameCenterManager.init();
 			}
 		}
@@ -1447,12 +1446,12 @@ public class ButtonsMenus : MonoBehaviour
 		{
 			if (Application.platform == RuntimePlatform.Android)
 			{
-				GooglePlayConnection.ActionConnectionResultReceived += new Action<GooglePlayConnectionResult>(this.ActionConnectionResultReceived);
+				GooglePlayConnection.ActionConnectionResultReceived += ActionConnectionResultReceived;
 				SA_Singleton<GooglePlayConnection>.instance.connect();
 			}
 			if (Application.platform == RuntimePlatform.IPhonePlayer)
 			{
-				GameCenterManager.OnAuthFinished += new Action<ISN_Result>(this.OnAuthFinished);
+				GameCenterManager.OnAuthFinished += OnAuthFinished;
 				GameCenterManager.init();
 			}
 		}
@@ -1474,12 +1473,12 @@ public class ButtonsMenus : MonoBehaviour
 		{
 			if (Application.platform == RuntimePlatform.Android)
 			{
-				GooglePlayConnection.ActionConnectionResultReceived += new Action<GooglePlayConnectionResult>(this.ActionConnectionResultReceived);
+				GooglePlayConnection.ActionConnectionResultReceived += ActionConnectionResultReceived;
 				SA_Singleton<GooglePlayConnection>.instance.connect();
 			}
 			if (Application.platform == RuntimePlatform.IPhonePlayer)
 			{
-				GameCenterManager.OnAuthFinished += new Action<ISN_Result>(this.OnAuthFinished);
+				GameCenterManager.OnAuthFinished += OnAuthFinished;
 				GameCenterManager.init();
 			}
 		}
