@@ -67,15 +67,15 @@ public class Mode03InGame : MonoBehaviour {
 			
 			// get a random card from mode3Deck
 			int randomCardInMode3DeckID = Random.Range(0,mode3Deck.Count);
-			int randomCard1ID = mode3Deck[randomCardInMode3DeckID].cardId;
+			int randomCardID = mode3Deck[randomCardInMode3DeckID].cardId;
 			
-			CardsListManager.CreateDraggablePlayCardWithoutData(randomCard1ID);
+			CardsListManager.CreateDraggablePlayCardWithoutData(randomCardID);
 
-			GameObject cardInGrid = GameObject.Find(randomCard1ID.ToString("0000")+"DraggabledPlayCard");
+			GameObject cardInGrid = GameObject.Find(randomCardID.ToString("0000")+"DraggabledPlayCard");
 			gameDeckGrid.GetComponent<UIGrid>().AddChild(cardInGrid.transform);
 
 			PlayCard foundPlayCard = mode3Deck.Find(delegate(PlayCard cardToFind)   
-			                                        {return cardToFind.cardId == randomCard1ID;}); 
+			                                        {return cardToFind.cardId == randomCardID;}); 
 			mode3Deck.Remove(foundPlayCard);
 		}
 	}
@@ -83,8 +83,7 @@ public class Mode03InGame : MonoBehaviour {
 	public void NewRound() {
 		GameObject gameDeckGrid = GameObject.Find("GameDeckGrid");
 
-		List <Transform> cardsInDeckList = new List<Transform>();
-		cardsInDeckList = gameDeckGrid.GetComponent<UIGrid>().GetChildList();
+		List <Transform> cardsInDeckList = gameDeckGrid.GetComponent<UIGrid>().GetChildList();
 
 		// save old cards Id and delete objects
 		int[] cardsInGridIdList = new int[5];
@@ -169,11 +168,11 @@ public class Mode03InGame : MonoBehaviour {
 	}
 
 	public void ModeTimeAttackEnd() {
-		GameObject winScreen = GameObject.Find("FinishWindow");		
-		Vector3 tempWinScreenV3 = winScreen.transform.localPosition;
-		tempWinScreenV3.x = 72;
-		tempWinScreenV3.y = -121;
-		winScreen.transform.localPosition = tempWinScreenV3;
+		GameObject finishWindow = GameObject.Find("FinishWindow");		
+		Vector3 finishWindowPosition = finishWindow.transform.localPosition;
+		finishWindowPosition.x = 72;
+		finishWindowPosition.y = -121;
+		finishWindow.transform.localPosition = finishWindowPosition;
 
 		GameMaster.inGameIsFinish = true;
 		
@@ -183,14 +182,13 @@ public class Mode03InGame : MonoBehaviour {
 
 		int tempScore = GameMaster.tempScore * 100;
 		if (tempScore < 0) tempScore = 0;
-		GameObject winWindowFinalScore = GameObject.Find("FinishWindowFinalScore");
-		winWindowFinalScore.GetComponent<UILabel>().text = 
+		GameObject finishWindowFinalScore = GameObject.Find("FinishWindowFinalScore");
+		finishWindowFinalScore.GetComponent<UILabel>().text = 
 			Localization.Get("FinalScore") + tempScore.ToString();
 
 		GameObject gameDeckGrid = GameObject.Find("GameDeckGrid");
 
-		List <Transform> cardsInDeckList = new List<Transform>();
-		cardsInDeckList = gameDeckGrid.GetComponent<UIGrid>().GetChildList();
+		List <Transform> cardsInDeckList = gameDeckGrid.GetComponent<UIGrid>().GetChildList();
 		for (int i=0; i<5; i++) {
 			GameObject cardData = GameObject.Find("CardData"+cardsInDeckList[i].name.Substring(0,4));
 			cardData.GetComponent<UILabel>().enabled = true;
@@ -216,8 +214,8 @@ public class Mode03InGame : MonoBehaviour {
 			}
 		}
 
-		GameObject WinWindowBestScore = GameObject.Find("FinishWindowBestScore");
-		WinWindowBestScore.GetComponent<UILabel>().text = 
+		GameObject finishWindowBestScore = GameObject.Find("FinishWindowBestScore");
+		finishWindowBestScore.GetComponent<UILabel>().text = 
 			Localization.Get("BestScore") + GameMaster.bestScoreInMode03.ToString();
 
 		// Ads
@@ -228,11 +226,11 @@ public class Mode03InGame : MonoBehaviour {
 	}
 
 	public void ModeSurvivalEnd() {
-		GameObject winScreen = GameObject.Find("LostWindow");		
-		Vector3 tempWinScreenV3 = winScreen.transform.localPosition;
-		tempWinScreenV3.x = 72;
-		tempWinScreenV3.y = -121;
-		winScreen.transform.localPosition = tempWinScreenV3;
+		GameObject lostWindow = GameObject.Find("LostWindow");		
+		Vector3 lostWindowPosition = lostWindow.transform.localPosition;
+		lostWindowPosition.x = 72;
+		lostWindowPosition.y = -121;
+		lostWindow.transform.localPosition = lostWindowPosition;
 
 		gameLost = true;
 		GameMaster.inGameIsFinish = true;
@@ -243,14 +241,13 @@ public class Mode03InGame : MonoBehaviour {
 		
 		int tempScore = GameMaster.tempScore * 100 - (int)GameMaster.timer*10;
 		if (tempScore < 0) tempScore = 0;
-		GameObject WinWindowFinalScore = GameObject.Find("LostWindowFinalScore");
-		WinWindowFinalScore.GetComponent<UILabel>().text = 
+		GameObject lostWindowFinalScore = GameObject.Find("LostWindowFinalScore");
+		lostWindowFinalScore.GetComponent<UILabel>().text = 
 			Localization.Get("FinalScore") + tempScore.ToString();
 
 		GameObject gameDeckGrid = GameObject.Find("GameDeckGrid");
 		
-		List <Transform> cardsInDeckList = new List<Transform>();
-		cardsInDeckList = gameDeckGrid.GetComponent<UIGrid>().GetChildList();
+		List <Transform> cardsInDeckList = gameDeckGrid.GetComponent<UIGrid>().GetChildList();
 		for (int i=0; i<5; i++) {
 			GameObject cardData = GameObject.Find("CardData"+cardsInDeckList[i].name.Substring(0,4));
 			cardData.GetComponent<UILabel>().enabled = true;
@@ -276,8 +273,8 @@ public class Mode03InGame : MonoBehaviour {
 			}
 		}
 		
-		GameObject WinWindowBestScore = GameObject.Find("LostWindowBestScore");
-		WinWindowBestScore.GetComponent<UILabel>().text = 
+		GameObject lostWindowBestScore = GameObject.Find("LostWindowBestScore");
+		lostWindowBestScore.GetComponent<UILabel>().text = 
 			Localization.Get("BestScore") + GameMaster.bestScoreInMode03.ToString();
 
 		// Ads
@@ -296,8 +293,7 @@ public class Mode03InGame : MonoBehaviour {
 
 		GameObject gameDeckGrid = GameObject.Find("GameDeckGrid");
 		
-		List <Transform> cardsInDeckList = new List<Transform>();
-		cardsInDeckList = gameDeckGrid.GetComponent<UIGrid>().GetChildList();
+		List <Transform> cardsInDeckList = gameDeckGrid.GetComponent<UIGrid>().GetChildList();
 
 		bool cardsAreCorrect = true;
 		for (int i=0; i<cardsInDeckList.Count-1; i++) {
@@ -434,19 +430,19 @@ public class Mode03InGame : MonoBehaviour {
 	public void ShowOneCardButton() {
 		GameObject showOneCardWindow = GameObject.Find("ShowOneCardWindow");
 		
-		Vector3 v3 = showOneCardWindow.transform.localPosition;
-		v3.x = 0;
-		v3.y = 0;
-		showOneCardWindow.transform.localPosition = v3;
+		Vector3 showOneCardWindowPosition = showOneCardWindow.transform.localPosition;
+		showOneCardWindowPosition.x = 0;
+		showOneCardWindowPosition.y = 0;
+		showOneCardWindow.transform.localPosition = showOneCardWindowPosition;
 	}
 
 	public void ShowOneCardButtonNo() {
 		GameObject showOneCardWindow = GameObject.Find("ShowOneCardWindow");
 		
-		Vector3 v3 = showOneCardWindow.transform.localPosition;
-		v3.x = -7000;
-		v3.y = 0;
-		showOneCardWindow.transform.localPosition = v3;
+		Vector3 showOneCardWindowPosition = showOneCardWindow.transform.localPosition;
+		showOneCardWindowPosition.x = -7000;
+		showOneCardWindowPosition.y = 0;
+		showOneCardWindow.transform.localPosition = showOneCardWindowPosition;
 	}
 
 	public void ShowOneCardButtonYes() {
@@ -456,29 +452,28 @@ public class Mode03InGame : MonoBehaviour {
 
 		GameObject gameDeckGrid = GameObject.Find("GameDeckGrid");
 		
-		List <Transform> cardsInDeckList = new List<Transform>();
-		cardsInDeckList = gameDeckGrid.GetComponent<UIGrid>().GetChildList();
+		List <Transform> cardsInDeckList = gameDeckGrid.GetComponent<UIGrid>().GetChildList();
 
-		bool notCenterCardIsNotChosen = false;
+		bool hiddenCardIsShown = false;
 		numberOfShowedCard++;
 		if (numberOfShowedCard < 6) {
-			while (!notCenterCardIsNotChosen) {
+			while (!hiddenCardIsShown) {
 				int chosenCardInDeckID = Random.Range(0,5);
 				int chosenCardID = int.Parse(cardsInDeckList[chosenCardInDeckID].name.Substring(0,4));
 		
 				GameObject cardData = GameObject.Find("CardData"+chosenCardID.ToString("0000"));
 				if (!cardData.GetComponent<UILabel>().enabled) {
 					cardData.GetComponent<UILabel>().enabled = true;
-					notCenterCardIsNotChosen = true;
+					hiddenCardIsShown = true;
 				}
 			}
 		}
 		GameObject showOneCardWindow = GameObject.Find("ShowOneCardWindow");
 		
-		Vector3 v3 = showOneCardWindow.transform.localPosition;
-		v3.x = -7000;
-		v3.y = 0;
-		showOneCardWindow.transform.localPosition = v3;	
+		Vector3 showOneCardWindowPosition = showOneCardWindow.transform.localPosition;
+		showOneCardWindowPosition.x = -7000;
+		showOneCardWindowPosition.y = 0;
+		showOneCardWindow.transform.localPosition = showOneCardWindowPosition;	
 
 		if (numberOfShowedCard == 5) {
 			GameObject showOneCardButton = GameObject.Find("ButtonShowOneCard");
@@ -505,10 +500,10 @@ public class Mode03InGame : MonoBehaviour {
 			GameObject unlockCharacterText = GameObject.Find ("UnlockCharacterText");
 			GameObject unlockCharacterName = GameObject.Find ("UnlockCharacterName");
 
-			Vector3 tempwinScreen = unlockCharacterWindow.transform.localPosition;
-			tempwinScreen.x = 72;
-			tempwinScreen.y = -121;
-			unlockCharacterWindow.transform.localPosition = tempwinScreen;
+			Vector3 unlockCharacterWindowPosition = unlockCharacterWindow.transform.localPosition;
+			unlockCharacterWindowPosition.x = 72;
+			unlockCharacterWindowPosition.y = -121;
+			unlockCharacterWindow.transform.localPosition = unlockCharacterWindowPosition;
 
 			unlockCharacterWindow.GetComponent<UIWidget> ().depth = 4;
 			unlockCharacterButtonOK.GetComponent<UIWidget> ().depth = 5;
