@@ -179,10 +179,10 @@ public class Mode04InGame : MonoBehaviour
 
 
 	//Eliminar carta del mazo del jugador actual
-	public void RemoveCardInDeckOfActualPlayer (PlayCard playCardToAddInDeck)
+	public void RemoveCardInDeckOfActualPlayer (PlayCard playCardToRemove)
 	{
-		playersList [0].playerDeck.Remove (playCardToAddInDeck);
-		lastDestroyedCard = playCardToAddInDeck.cardId;
+		playersList [0].playerDeck.Remove (playCardToRemove);
+		lastDestroyedCard = playCardToRemove.cardId;
 	}
 	
 	//Nueva carta al jugador

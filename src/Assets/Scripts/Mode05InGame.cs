@@ -38,8 +38,8 @@ public class Mode05InGame : MonoBehaviour {
 		NewDeckForPlayer(2);
 		playersList.Add(player02);
 		UpdatePlayersInformation();
-		int random3 = Random.Range (0,4);
-		for (int index3 = 0; index3 < random3; index3++) {
+		int random = Random.Range (0,4);
+		for (int index = 0; index < random; index++) {
 			Player p = playersList[0];
 			playersList.RemoveAt(0);
 			playersList.Add(p);
@@ -116,7 +116,7 @@ public class Mode05InGame : MonoBehaviour {
 	}
 
 	public void ShowDeckOfPlayer(int playerID) {
-		GameObject playerGameDeckGrid = new GameObject();
+		GameObject playerGameDeckGrid = null;
 		switch (playerID) {
 		case 1:
 			playerGameDeckGrid = GameObject.Find("Player01DeckGrid");
@@ -140,9 +140,9 @@ public class Mode05InGame : MonoBehaviour {
 		}
 	}
 
-	public void RemoveCardInDeckOfActualPlayer (PlayCard playCardToAddInDeck) {                     //Fonction pour retirer une carte dans un deck d'un joueur
-		playersList[0].playerDeck.Remove(playCardToAddInDeck);
-		lastDestroyedCard=playCardToAddInDeck.cardId;
+	public void RemoveCardInDeckOfActualPlayer (PlayCard playCardToRemove) {                     //Fonction pour retirer une carte dans un deck d'un joueur
+		playersList[0].playerDeck.Remove(playCardToRemove);
+		lastDestroyedCard=playCardToRemove.cardId;
 	}
 
 	public void NewCardForActualPlayer() {
@@ -163,7 +163,7 @@ public class Mode05InGame : MonoBehaviour {
 			return cardToFind.cardId == cardToAdd.cardId;                                                   // On décrit la manière de trouver      
 		}); 
 		mode5Deck.Remove(cardToMove);
-		GameObject playerGameDeckGrid = new GameObject();
+		GameObject playerGameDeckGrid = null;
 		switch (playersList[0].playerId) {
 		case 1:
 			playerGameDeckGrid = GameObject.Find("Player01DeckGrid");
