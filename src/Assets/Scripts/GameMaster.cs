@@ -146,26 +146,26 @@ public class GameMaster : MonoBehaviour {
 		switch (gameTheme) {
 		case "Animals":
 			if (fullGameVersion) {
-				CreateDeskFreeAnimalVersion ();
-				CreateDeskFullAnimalVersion ();
+				CreateDeckFreeAnimalVersion ();
+				CreateDeckFullAnimalVersion ();
 			} else {
-				CreateDeskFreeAnimalVersion ();
+				CreateDeckFreeAnimalVersion ();
 			}
 			break;
 		case "Monuments":
 			if (fullGameVersion) {
-				CreateDeskFreeMonumentVersion ();
-				CreateDeskFullMonumentVersion ();
+				CreateDeckFreeMonumentVersion ();
+				CreateDeckFullMonumentVersion ();
 			} else {
-				CreateDeskFreeMonumentVersion ();
+				CreateDeckFreeMonumentVersion ();
 			}
 			break;
 		case "Dates":
 			if (fullGameVersion) {
-				CreateDeskFreeDateVersion ();
-				CreateDeskFullDateVersion ();
+				CreateDeckFreeDateVersion ();
+				CreateDeckFullDateVersion ();
 			} else {
-				CreateDeskFreeDateVersion ();
+				CreateDeckFreeDateVersion ();
 			}
 			break;
 		}
@@ -428,7 +428,7 @@ public class GameMaster : MonoBehaviour {
 
 
 
-	void CreateDeskFreeAnimalVersion () {
+	void CreateDeckFreeAnimalVersion () {
 
 		deck = new List<PlayCard>();
 
@@ -676,7 +676,7 @@ public class GameMaster : MonoBehaviour {
 	}
 
 
-	void CreateDeskFullAnimalVersion () {
+	void CreateDeckFullAnimalVersion () {
 		
 		PlayCard PlayCard061 = new PlayCard();
 		PlayCard061.Set (61, "Common octopus", "CC BY-SA 3.0", "H. Zell", 100f, 10f,40f,2f);
@@ -1043,7 +1043,7 @@ public class GameMaster : MonoBehaviour {
 
 
 
-	void CreateDeskFreeMonumentVersion () {
+	void CreateDeckFreeMonumentVersion () {
 		
 		deck = new List<PlayCard>();
 
@@ -1293,7 +1293,7 @@ public class GameMaster : MonoBehaviour {
 
 	}
 
-	void CreateDeskFullMonumentVersion () {
+	void CreateDeckFullMonumentVersion () {
 		
 		PlayCard PlayCard061 = new PlayCard();
 		PlayCard061.Set (61, "Mount Rushmore National Memorial", "CC BY 2.0", "Dean Franklin", 18f, 1925f, "United States", "Rapid City");
@@ -1657,7 +1657,7 @@ public class GameMaster : MonoBehaviour {
 
 	}
 
-	void CreateDeskFreeDateVersion () {
+	void CreateDeckFreeDateVersion () {
 		deck = new List<PlayCard>();
 
 
@@ -1906,7 +1906,7 @@ public class GameMaster : MonoBehaviour {
 
 	}
 
-	void CreateDeskFullDateVersion () {
+	void CreateDeckFullDateVersion () {
 		
 		PlayCard PlayCard061 = new PlayCard();
 		PlayCard061.Set (61, "Founding of Rome", "Public Domain", "Wolpertinger - scan from Emmanuel Müller-Baden", -753f, "Romulus and Remus");
