@@ -91,10 +91,15 @@ public class SoloGameTests {
 		game.Do("wait 1");
 		Assert.Equal("RGBA(1, 0, 0, 1)", game.Shown("TimeLabel", "color"));
 		Assert.NotEqual("(72, -121, 0)", game.Position("FinishWindow"));
-		game.Do("wait 6");
+		game.Do("wait 4.5");
+		// an answer still pending when the time runs out deals no new round and scores nothing
+		string card = game.Children("PlayerDeckGrid").Single();
+		Duel(game, true);
 		Assert.Equal("0", game.Text("TimeLabel"));
 		Assert.Equal("(72, -121, 0)", game.Position("FinishWindow"));
 		Assert.Equal(1000, FinalScore(game, "FinishWindow"));
+		Assert.Equal("10", game.Text("ScoreNumberLabel"));
+		Assert.Equal(card, game.Children("PlayerDeckGrid").Single());
 	}
 
 	[Fact]
@@ -150,13 +155,21 @@ public class SoloGameTests {
 	}
 
 	[Fact]
-	public void CrazylinesSurvivalEndsOnTheFirstMisplacedCard () {
+	public void CrazylinesEndsOnTheFirstMisplacedCardInSurvivalAndWhenTheTimeRunsOut () {
 		Game game = Play("2", "set CheckboxSurvival true", "click CheckboxSurvivalButton");
 		Place(game, true);
 		Place(game, false);
 		Assert.Equal("(72, -121, 0)", game.Position("LostWindow"));
 		Assert.Equal(1000 - Number(game, "TimeLabel") * 10, FinalScore(game, "LostWindow"));
 		Assert.Empty(game.Children("PlayerDeckGrid").Skip(1));
+
+		// a card placed just before the time runs out is neither scored nor replaced
+		Game timed = Play("2", "set CheckboxTimeAttack true", "click CheckboxTimeAttackButton", "set TimerPopupListLabel 30", "click TimerPopupList");
+		timed.Do("wait 29");
+		Place(timed, true);
+		Assert.Equal("(72, -121, 0)", timed.Position("FinishWindow"));
+		Assert.Equal(0, Number(timed, "ScoreNumberLabel"));
+		Assert.Empty(timed.Children("PlayerDeckGrid"));
 	}
 
 	// the last card of the pile placed rightly ends the game won, and placed wrongly, lost
@@ -218,9 +231,15 @@ public class SoloGameTests {
 	public void FiveCardsTimeAttackShowsTheFiguresAtItsEnd () {
 		Game game = Play("3", "set CheckboxTimeAttack true", "click CheckboxTimeAttackButton", "set TimerPopupListLabel 30", "click TimerPopupList");
 		Order(game, true);
-		game.Do("wait 30.1");
+		game.Do("wait 28");
+		// a line still being checked when the time runs out is neither scored nor replaced
+		Order(game, true);
+		string[] line = game.Children("GameDeckGrid");
+		game.Do("wait 3.1");
 		Assert.Equal("(72, -121, 0)", game.Position("FinishWindow"));
 		Assert.Equal(1000, FinalScore(game, "FinishWindow"));
+		Assert.Equal("10", game.Text("ScoreNumberLabel"));
+		Assert.Equal(line, game.Children("GameDeckGrid"));
 		Assert.All(game.Children("GameDeckGrid"), card => Assert.Equal("True", game.Shown("CardData" + card.Substring(0, 4), "enabled")));
 	}
 }

@@ -61,6 +61,8 @@ public class Mode01InGameLess : MonoBehaviour {
 		}
 
 		yield return new WaitForSeconds(2.0f);
+		if(GameMaster.inGameIsFinish)
+			yield break;
 
 		GameObject scoreLabel = GameObject.Find ("ScoreNumberLabel");
 		GameObject cardsNumber = GameObject.Find ("CardNumberLabel");

@@ -117,6 +117,8 @@ public class Mode02InGameCommonDeck : MonoBehaviour
 		}
 		
 		yield return new WaitForSeconds(2.0f);
+		if(GameMaster.inGameIsFinish)
+			yield break;
 		
 		draggabledPlayCardBack.GetComponent<UISprite>().color = Color.white;
 		

@@ -379,6 +379,7 @@ public class Mode03InGame : MonoBehaviour {
 
 		mikuBubbleSprite.GetComponent<UISprite>().enabled = false;
 		mikuLabel.GetComponent<UILabel>().enabled = false;
+		if (GameMaster.inGameIsFinish) yield break;
 		
 		buttonShowOneCard.collider.enabled = true;
 		buttonValidate.collider.enabled = true;
