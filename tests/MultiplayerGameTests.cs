@@ -51,6 +51,15 @@ public class MultiplayerGameTests {
 		Assert.Equal("0 remaining cards", game.Text("FinishCharacter1Cards"));
 		Assert.Equal("1 remaining cards", game.Text("FinishCharacter2Cards"));
 		Assert.StartsWith("FinishCharacter3Sprite: inactive", game.Do("show FinishCharacter3Sprite"));
+
+		// each of three players starts about a third of the games
+		Game three = MultiplayerLine(3);
+		int firsts = 0;
+		for (int start = 0; start < 600; start++) {
+			three.Do("click Start04InGame");
+			firsts += three.Shown("ChangePlayerCharacterSprite", "spriteName") == "character001_big" ? 1 : 0;
+		}
+		Assert.InRange(firsts, 150, 250);
 	}
 
 	// players 1 to n make that many mistakes first, so that they end with that many cards; ties share a medal

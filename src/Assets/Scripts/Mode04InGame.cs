@@ -76,7 +76,7 @@ public class Mode04InGame : MonoBehaviour
 		}
 
 		//Aleatorizamos la lista de jugadores para iniciar el juego
-		int j = Random.Range (0, 4);
+		int j = Random.Range (0, playersList.Count);
 		for (int i=0; i < j; i++) {
 			Player playerToShow = playersList [0];
 			
