@@ -30,10 +30,10 @@ namespace UnityEngine {
 	}
 
 	public static class Input {
-		// the keys held during the current frame
+		// the keys held during the current frame; the host holds a key for one frame, so it went down in that frame
 		public static readonly HashSet<KeyCode> held = new HashSet<KeyCode>();
 
-		public static bool GetKey (KeyCode key) {
+		public static bool GetKeyDown (KeyCode key) {
 			return held.Contains(key);
 		}
 	}

@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class BackKeyToMenu : MonoBehaviour {
 	void Update () {
-		if ((Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.WP8Player) && Input.GetKey(KeyCode.Escape)) {
+		if ((Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.WP8Player) && Input.GetKeyDown(KeyCode.Escape)) {
 			PlayerPrefs.SetInt("comparedDataSelectedID",GameMaster.comparedDataSelectedID);
 			PlayerPrefs.SetInt("numberOfPlayersInMulti",GameMaster.numberOfPlayersInMulti);
 			PlayerPrefs.SetInt("firstCharacterID",GameMaster.firstCharacterID);
@@ -20,7 +20,7 @@ public class BackKeyToMenu : MonoBehaviour {
 			PlayerPrefs.Save();
 			Application.LoadLevel("Menu");
 		}
-		if ((Application.platform == RuntimePlatform.WindowsPlayer || Application.platform == RuntimePlatform.OSXEditor) && Input.GetKey(KeyCode.Backspace)) {
+		if ((Application.platform == RuntimePlatform.WindowsPlayer || Application.platform == RuntimePlatform.OSXEditor) && Input.GetKeyDown(KeyCode.Backspace)) {
 			PlayerPrefs.SetInt("comparedDataSelectedID",GameMaster.comparedDataSelectedID);
 			PlayerPrefs.SetInt("numberOfPlayersInMulti",GameMaster.numberOfPlayersInMulti);
 			PlayerPrefs.SetInt("firstCharacterID",GameMaster.firstCharacterID);
