@@ -145,6 +145,7 @@ public class Host {
 			string level = Application.levelToLoad;
 			Application.levelToLoad = null;
 			foreach (GameObject root in GameObject.scene.Where(o => !o.keptOnLoad).ToList()) {
+				root.GetComponents().OfType<MonoBehaviour>().ToList().ForEach(script => Call(script, "OnDestroy"));
 				Object.Destroy(root);
 			}
 			Console.WriteLine("scene: " + level);

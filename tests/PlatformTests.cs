@@ -52,6 +52,7 @@ public class PlatformTests {
 	public void GooglePlayGamesSignsInAndGetsTheScoresAndAchievementsOnAndroid () {
 		Game game = Game.Started("Animals");
 		Assert.Equal("", game.Do("click LeaderboardDuelMode"));
+		Assert.Null(game.Engine("GooglePlayConnection", "ActionConnectionResultReceived"));
 		Assert.Equal("Achievements", game.Text("ButtonSocialLabel"));
 		Assert.Equal("1", game.Saved("gameServicesUsed"));
 		Assert.Equal("Google Play Games: achievements shown\n", game.Do("click ButtonSocial"));
@@ -63,6 +64,7 @@ public class PlatformTests {
 		Game again = new Game("Animals", game.prefs);
 		Assert.Equal("Achievements", again.Text("ButtonSocialLabel"));
 		again.Do("click GoToMode01Menu", "set ArcadePopupListLabel 20", "click ArcadePopupList", "click GoToMode01InGame");
+		Assert.Null(again.Engine("GooglePlayConnection", "ActionConnectionResultReceived"));
 		string played = string.Concat(Enumerable.Range(0, 20).Select(round => SoloGameTests.Duel(again, true)));
 		Assert.Contains("Google Play Games: score " + again.Text("WinWindowFinalScore").Split(": ")[1] + " submitted to leaderboard_duel_mode\n", played);
 		Assert.Contains("Google Play Games: achievement achievement_erzsbet unlocked\n", played);

@@ -49,4 +49,9 @@ public class ButtonSocialManager : MonoBehaviour {
 			GameMaster.connectedToGameServices = true;
 		}
 	}
+
+	void OnDestroy () {
+		GooglePlayConnection.ActionConnectionResultReceived -= ActionConnectionResultReceived;
+		GameCenterManager.OnAuthFinished -= OnAuthFinished;
+	}
 }

@@ -569,6 +569,7 @@ public class ButtonsMenus : MonoBehaviour
 	}
 	private void ActionConnectionResultReceived(GooglePlayConnectionResult result)
 	{
+		GooglePlayConnection.ActionConnectionResultReceived -= ActionConnectionResultReceived;
 		if (result.IsSuccess)
 		{
 			GameMaster.gameServicesUsed = 1;
@@ -581,6 +582,7 @@ public class ButtonsMenus : MonoBehaviour
 	}
 	private void OnAuthFinished(ISN_Result res)
 	{
+		GameCenterManager.OnAuthFinished -= OnAuthFinished;
 		if (res.IsSucceeded)
 		{
 			GameMaster.gameServicesUsed = 1;
@@ -590,6 +592,11 @@ public class ButtonsMenus : MonoBehaviour
 			buttonSocialLabel.GetComponent<UILabel>().text = Localization.Get("Achievements");
 			GameMaster.connectedToGameServices = true;
 		}
+	}
+	private void OnDestroy()
+	{
+		GooglePlayConnection.ActionConnectionResultReceived -= ActionConnectionResultReceived;
+		GameCenterManager.OnAuthFinished -= OnAuthFinished;
 	}
 	public void QuitGame()
 	{
